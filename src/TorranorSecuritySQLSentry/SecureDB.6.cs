@@ -229,9 +229,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_UpdateMultipleExistingGroupDetailsOperationCompleted(object arg) {
-            if ((this.SDB_UpdateMultipleExistingGroupDetailsCompleted != null)) {
+            if ((this.ao != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_UpdateMultipleExistingGroupDetailsCompleted(this, new SDB_UpdateMultipleExistingGroupDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ao(this, new SDB_UpdateMultipleExistingGroupDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,9 +260,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_ImportNewGroupDetailsOperationCompleted(object arg) {
-            if ((this.SDB_ImportNewGroupDetailsCompleted != null)) {
+            if ((this.ap != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_ImportNewGroupDetailsCompleted(this, new SDB_ImportNewGroupDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ap(this, new SDB_ImportNewGroupDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -302,9 +302,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_UpdateApplicationsOperationCompleted(object arg) {
-            if ((this.SDB_UpdateApplicationsCompleted != null)) {
+            if ((this.aq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_UpdateApplicationsCompleted(this, new SDB_UpdateApplicationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aq(this, new SDB_UpdateApplicationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -335,9 +335,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_UpdateRolesOperationCompleted(object arg) {
-            if ((this.SDB_UpdateRolesCompleted != null)) {
+            if ((this.ar != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_UpdateRolesCompleted(this, new SDB_UpdateRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ar(this, new SDB_UpdateRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -383,9 +383,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_CreateGeneratedGroupOperationCompleted(object arg) {
-            if ((this.SDB_CreateGeneratedGroupCompleted != null)) {
+            if ((this.at != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_CreateGeneratedGroupCompleted(this, new SDB_CreateGeneratedGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.at(this, new SDB_CreateGeneratedGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -428,9 +428,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_FindGroupsByNameOperationCompleted(object arg) {
-            if ((this.SDB_FindGroupsByNameCompleted != null)) {
+            if ((this.au != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_FindGroupsByNameCompleted(this, new SDB_FindGroupsByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.au(this, new SDB_FindGroupsByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -458,9 +458,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_ResetPasswordDaysOperationCompleted(object arg) {
-            if ((this.SDB_ResetPasswordDaysCompleted != null)) {
+            if ((this.av != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_ResetPasswordDaysCompleted(this, new SDB_ResetPasswordDaysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.av(this, new SDB_ResetPasswordDaysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -487,9 +487,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_ResetPasswordFirstLogInOperationCompleted(object arg) {
-            if ((this.SDB_ResetPasswordFirstLogInCompleted != null)) {
+            if ((this.aw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_ResetPasswordFirstLogInCompleted(this, new SDB_ResetPasswordFirstLogInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aw(this, new SDB_ResetPasswordFirstLogInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -519,9 +519,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_ResetPasswordRequiredOperationCompleted(object arg) {
-            if ((this.SDB_ResetPasswordRequiredCompleted != null)) {
+            if ((this.ax != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_ResetPasswordRequiredCompleted(this, new SDB_ResetPasswordRequiredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ax(this, new SDB_ResetPasswordRequiredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

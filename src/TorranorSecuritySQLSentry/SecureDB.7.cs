@@ -26,20 +26,20 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         /// results, including any error, are silently dropped.
         /// </summary>
         private void OnSDB_CreateRolesOperationCompleted(object arg) {
-            if ((this.SDB_CreateRolesCompleted != null)) {
+            if ((this.ay != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by the base class, so
                 // the cast cannot fail for callbacks scheduled through InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The Results array keeps the same slot layout as the blocking call, with the
                 // error code in slot 0. The event-args type exposes it, and its accessors throw if
                 // Error is set or the call was cancelled.
-                this.SDB_CreateRolesCompleted(this, new SDB_CreateRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ay(this, new SDB_CreateRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Torranor.com/SecuritySQLSentry/SDB_AddUserGroupTemplate", RequestNamespace="http://Torranor.com/SecuritySQLSentry/", ResponseNamespace="http://Torranor.com/SecuritySQLSentry/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public apLib.Error.Torranor_Errors SDB_AddUserGroupTemplate(string argSecurityAppName, System.Guid argUserGrp_ParentGrpID, ref string argUserGroupName, string argDescription, System.Guid argUserGroupTemplateId, string argEntityValues, out System.Guid argUserGroupID) {
+        public Torranor_Errors SDB_AddUserGroupTemplate(string argSecurityAppName, System.Guid argUserGrp_ParentGrpID, ref string argUserGroupName, string argDescription, System.Guid argUserGroupTemplateId, string argEntityValues, out System.Guid argUserGroupID) {
             // results[0] is always the return value and the out or ref values follow in
             // declaration order: slot 1 is the name, slot 2 is the new group ID. Reordering the
             // out parameters in the signature without matching the service contract would swap
@@ -58,7 +58,7 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
             // Unboxing to Guid throws if the slot holds null, so this line relies on the service
             // always filling the ID. It does so even when the returned error code signals failure.
             argUserGroupID = ((System.Guid)(results[2]));
-            return ((apLib.Error.Torranor_Errors)(results[0]));
+            return ((Torranor_Errors)(results[0]));
         }
         
         /// <remarks/>
@@ -93,15 +93,15 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         /// the two, from another thread, can make this throw.
         /// </summary>
         private void OnSDB_AddUserGroupTemplateOperationCompleted(object arg) {
-            if ((this.SDB_AddUserGroupTemplateCompleted != null)) {
+            if ((this.az != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_AddUserGroupTemplateCompleted(this, new SDB_AddUserGroupTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.az(this, new SDB_AddUserGroupTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Torranor.com/SecuritySQLSentry/SDB_AddUserGroup", RequestNamespace="http://Torranor.com/SecuritySQLSentry/", ResponseNamespace="http://Torranor.com/SecuritySQLSentry/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public apLib.Error.Torranor_Errors SDB_AddUserGroup(string argSecurityAppName, System.Guid argUserGrp_ParentGrpID, ref string argUserGroupName, string argDescription, out System.Guid argUserGroupID) {
+        public Torranor_Errors SDB_AddUserGroup(string argSecurityAppName, System.Guid argUserGrp_ParentGrpID, ref string argUserGroupName, string argDescription, out System.Guid argUserGroupID) {
             // This is the same contract as the template form minus the template ID and entity
             // values. The result slots match it: name in slot 1, new ID in slot 2.
             object[] results = this.Invoke("SDB_AddUserGroup", new object[] {
@@ -113,7 +113,7 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
             // read argUserGroupName after the call rather than reuse what it passed in.
             argUserGroupName = ((string)(results[1]));
             argUserGroupID = ((System.Guid)(results[2]));
-            return ((apLib.Error.Torranor_Errors)(results[0]));
+            return ((Torranor_Errors)(results[0]));
         }
         
         /// <remarks/>
@@ -136,15 +136,15 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_AddUserGroupOperationCompleted(object arg) {
-            if ((this.SDB_AddUserGroupCompleted != null)) {
+            if ((this.ba != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_AddUserGroupCompleted(this, new SDB_AddUserGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ba(this, new SDB_AddUserGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Torranor.com/SecuritySQLSentry/SDB_RetrieveUserNameForAUserID", RequestNamespace="http://Torranor.com/SecuritySQLSentry/", ResponseNamespace="http://Torranor.com/SecuritySQLSentry/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public apLib.Error.Torranor_Errors SDB_RetrieveUserNameForAUserID(System.Guid argUserID, out string argUserName) {
+        public Torranor_Errors SDB_RetrieveUserNameForAUserID(System.Guid argUserID, out string argUserName) {
             // No application name is passed, unlike the reverse lookup by name. An ID is taken to
             // identify the user across applications.
             object[] results = this.Invoke("SDB_RetrieveUserNameForAUserID", new object[] {
@@ -152,7 +152,7 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
             // The user name comes from slot 1. It may be null when the returned code reports an
             // unknown ID.
             argUserName = ((string)(results[1]));
-            return ((apLib.Error.Torranor_Errors)(results[0]));
+            return ((Torranor_Errors)(results[0]));
         }
         
         /// <remarks/>
@@ -172,15 +172,15 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_RetrieveUserNameForAUserIDOperationCompleted(object arg) {
-            if ((this.SDB_RetrieveUserNameForAUserIDCompleted != null)) {
+            if ((this.bb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_RetrieveUserNameForAUserIDCompleted(this, new SDB_RetrieveUserNameForAUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bb(this, new SDB_RetrieveUserNameForAUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Torranor.com/SecuritySQLSentry/SDB_RetrieveUserIDForAUserName", RequestNamespace="http://Torranor.com/SecuritySQLSentry/", ResponseNamespace="http://Torranor.com/SecuritySQLSentry/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public apLib.Error.Torranor_Errors SDB_RetrieveUserIDForAUserName(string argSecurityAppName, string argUserName, out System.Guid argUserID) {
+        public Torranor_Errors SDB_RetrieveUserIDForAUserName(string argSecurityAppName, string argUserName, out System.Guid argUserID) {
             // Slot 1 is unboxed to Guid directly, so a null in that slot throws instead of
             // returning an error code.
             object[] results = this.Invoke("SDB_RetrieveUserIDForAUserName", new object[] {
@@ -189,7 +189,7 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
             // When the name is unknown, the Guid value here depends on what the service sends
             // alongside the error code. Check the returned code before using this ID.
             argUserID = ((System.Guid)(results[1]));
-            return ((apLib.Error.Torranor_Errors)(results[0]));
+            return ((Torranor_Errors)(results[0]));
         }
         
         /// <remarks/>
@@ -208,15 +208,15 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_RetrieveUserIDForAUserNameOperationCompleted(object arg) {
-            if ((this.SDB_RetrieveUserIDForAUserNameCompleted != null)) {
+            if ((this.bc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_RetrieveUserIDForAUserNameCompleted(this, new SDB_RetrieveUserIDForAUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bc(this, new SDB_RetrieveUserIDForAUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Torranor.com/SecuritySQLSentry/SDB_RetrieveUserDataForAUserName", RequestNamespace="http://Torranor.com/SecuritySQLSentry/", ResponseNamespace="http://Torranor.com/SecuritySQLSentry/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public apLib.Error.Torranor_Errors SDB_RetrieveUserDataForAUserName(string argSecurityAppName, string argUserName, out string argUserData) {
+        public Torranor_Errors SDB_RetrieveUserDataForAUserName(string argSecurityAppName, string argUserName, out string argUserData) {
             // User data comes back as an opaque string whose format is defined by the service, not
             // by this client.
             object[] results = this.Invoke("SDB_RetrieveUserDataForAUserName", new object[] {
@@ -225,7 +225,7 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
             // Read the returned code before trusting this string, since failure does not raise an
             // exception here.
             argUserData = ((string)(results[1]));
-            return ((apLib.Error.Torranor_Errors)(results[0]));
+            return ((Torranor_Errors)(results[0]));
         }
         
         /// <remarks/>
@@ -244,15 +244,15 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_RetrieveUserDataForAUserNameOperationCompleted(object arg) {
-            if ((this.SDB_RetrieveUserDataForAUserNameCompleted != null)) {
+            if ((this.bd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_RetrieveUserDataForAUserNameCompleted(this, new SDB_RetrieveUserDataForAUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bd(this, new SDB_RetrieveUserDataForAUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Torranor.com/SecuritySQLSentry/SDB_RetrieveGroupForAUserName", RequestNamespace="http://Torranor.com/SecuritySQLSentry/", ResponseNamespace="http://Torranor.com/SecuritySQLSentry/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public apLib.Error.Torranor_Errors SDB_RetrieveGroupForAUserName(string argSecurityAppName, string argUserName, out System.Guid argGroupID, out string argGroupName) {
+        public Torranor_Errors SDB_RetrieveGroupForAUserName(string argSecurityAppName, string argUserName, out System.Guid argGroupID, out string argGroupName) {
             // This returns a single group ID and name even though a user can belong to several
             // groups. Use SDB_RetrieveAllGroupsForUser when every membership is needed.
             object[] results = this.Invoke("SDB_RetrieveGroupForAUserName", new object[] {
@@ -262,7 +262,7 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
             // response element order.
             argGroupID = ((System.Guid)(results[1]));
             argGroupName = ((string)(results[2]));
-            return ((apLib.Error.Torranor_Errors)(results[0]));
+            return ((Torranor_Errors)(results[0]));
         }
         
         /// <remarks/>
@@ -281,15 +281,15 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_RetrieveGroupForAUserNameOperationCompleted(object arg) {
-            if ((this.SDB_RetrieveGroupForAUserNameCompleted != null)) {
+            if ((this.be != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_RetrieveGroupForAUserNameCompleted(this, new SDB_RetrieveGroupForAUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.be(this, new SDB_RetrieveGroupForAUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Torranor.com/SecuritySQLSentry/SDB_AddUserIDtoGroup", RequestNamespace="http://Torranor.com/SecuritySQLSentry/", ResponseNamespace="http://Torranor.com/SecuritySQLSentry/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public apLib.Error.Torranor_Errors SDB_AddUserIDtoGroup(System.Guid argUserID, System.Guid argGroupdID) {
+        public Torranor_Errors SDB_AddUserIDtoGroup(System.Guid argUserID, System.Guid argGroupdID) {
             // Only the error code comes back. The parameter name argGroupdID is the wire element
             // name, so renaming it would change the SOAP message unless the contract changes too.
             object[] results = this.Invoke("SDB_AddUserIDtoGroup", new object[] {
@@ -297,7 +297,7 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
                         argGroupdID});
             // Success or failure is reported only through this code. A transport or SOAP fault
             // instead surfaces as an exception from Invoke, before this line runs.
-            return ((apLib.Error.Torranor_Errors)(results[0]));
+            return ((Torranor_Errors)(results[0]));
         }
         
         /// <remarks/>
@@ -318,15 +318,15 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_AddUserIDtoGroupOperationCompleted(object arg) {
-            if ((this.SDB_AddUserIDtoGroupCompleted != null)) {
+            if ((this.bf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_AddUserIDtoGroupCompleted(this, new SDB_AddUserIDtoGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bf(this, new SDB_AddUserIDtoGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Torranor.com/SecuritySQLSentry/SDB_RetrieveUserMembershipDetails", RequestNamespace="http://Torranor.com/SecuritySQLSentry/", ResponseNamespace="http://Torranor.com/SecuritySQLSentry/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public apLib.Error.Torranor_Errors SDB_RetrieveUserMembershipDetails(string argSecurityAppName, System.Guid argUserID, out UserGroupDetails[] arg_UserGroupDetails, out UserRoleDetails[] arg_UserRoleDetails) {
+        public Torranor_Errors SDB_RetrieveUserMembershipDetails(string argSecurityAppName, System.Guid argUserID, out UserGroupDetails[] arg_UserGroupDetails, out UserRoleDetails[] arg_UserRoleDetails) {
             // Slot 1 holds the group array and slot 2 the role array. Either may be null or empty
             // when the user has no memberships, so callers should check before iterating.
             object[] results = this.Invoke("SDB_RetrieveUserMembershipDetails", new object[] {
@@ -336,7 +336,7 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
             // rather than as an empty array.
             arg_UserGroupDetails = ((UserGroupDetails[])(results[1]));
             arg_UserRoleDetails = ((UserRoleDetails[])(results[2]));
-            return ((apLib.Error.Torranor_Errors)(results[0]));
+            return ((Torranor_Errors)(results[0]));
         }
         
         /// <remarks/>
@@ -355,22 +355,22 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_RetrieveUserMembershipDetailsOperationCompleted(object arg) {
-            if ((this.SDB_RetrieveUserMembershipDetailsCompleted != null)) {
+            if ((this.bg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_RetrieveUserMembershipDetailsCompleted(this, new SDB_RetrieveUserMembershipDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bg(this, new SDB_RetrieveUserMembershipDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Torranor.com/SecuritySQLSentry/SDB_RetrieveAllGroupsForUser", RequestNamespace="http://Torranor.com/SecuritySQLSentry/", ResponseNamespace="http://Torranor.com/SecuritySQLSentry/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public apLib.Error.Torranor_Errors SDB_RetrieveAllGroupsForUser(string argUsername, out UserGroupDetails[] arg_UserGroupDetails) {
+        public Torranor_Errors SDB_RetrieveAllGroupsForUser(string argUsername, out UserGroupDetails[] arg_UserGroupDetails) {
             // Unlike most calls here, no security application name is sent, so the lookup is keyed
             // by user name alone.
             object[] results = this.Invoke("SDB_RetrieveAllGroupsForUser", new object[] {
                         argUsername});
             // The array can be null for a user with no groups.
             arg_UserGroupDetails = ((UserGroupDetails[])(results[1]));
-            return ((apLib.Error.Torranor_Errors)(results[0]));
+            return ((Torranor_Errors)(results[0]));
         }
         
         /// <remarks/>
@@ -388,22 +388,22 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_RetrieveAllGroupsForUserOperationCompleted(object arg) {
-            if ((this.SDB_RetrieveAllGroupsForUserCompleted != null)) {
+            if ((this.bh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_RetrieveAllGroupsForUserCompleted(this, new SDB_RetrieveAllGroupsForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bh(this, new SDB_RetrieveAllGroupsForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Torranor.com/SecuritySQLSentry/SDB_RetrieveAllParentGroupsForGroup", RequestNamespace="http://Torranor.com/SecuritySQLSentry/", ResponseNamespace="http://Torranor.com/SecuritySQLSentry/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public apLib.Error.Torranor_Errors SDB_RetrieveAllParentGroupsForGroup(string argGroupName, out UserGroupDetails[] arg_UserGroupDetails) {
+        public Torranor_Errors SDB_RetrieveAllParentGroupsForGroup(string argGroupName, out UserGroupDetails[] arg_UserGroupDetails) {
             // The lookup is keyed by group name, not ID, and no application name is passed. Groups
             // sharing a name across applications cannot be told apart through this call.
             object[] results = this.Invoke("SDB_RetrieveAllParentGroupsForGroup", new object[] {
                         argGroupName});
             // Whether the group itself is included among its parents is decided by the service.
             arg_UserGroupDetails = ((UserGroupDetails[])(results[1]));
-            return ((apLib.Error.Torranor_Errors)(results[0]));
+            return ((Torranor_Errors)(results[0]));
         }
         
         /// <remarks/>
@@ -421,22 +421,22 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_RetrieveAllParentGroupsForGroupOperationCompleted(object arg) {
-            if ((this.SDB_RetrieveAllParentGroupsForGroupCompleted != null)) {
+            if ((this.bi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_RetrieveAllParentGroupsForGroupCompleted(this, new SDB_RetrieveAllParentGroupsForGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bi(this, new SDB_RetrieveAllParentGroupsForGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Torranor.com/SecuritySQLSentry/SDB_RetrieveAllUsers", RequestNamespace="http://Torranor.com/SecuritySQLSentry/", ResponseNamespace="http://Torranor.com/SecuritySQLSentry/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public apLib.Error.Torranor_Errors SDB_RetrieveAllUsers(UserSearchType argSearchType, out UserDetails[] arg_UserDetails) {
+        public Torranor_Errors SDB_RetrieveAllUsers(UserSearchType argSearchType, out UserDetails[] arg_UserDetails) {
             // The search type is serialized as its enum member name, so the enum on this side must
             // match the service's values exactly or the request fails to deserialize.
             object[] results = this.Invoke("SDB_RetrieveAllUsers", new object[] {
                         argSearchType});
             // An empty search result can arrive as null rather than as a zero-length array.
             arg_UserDetails = ((UserDetails[])(results[1]));
-            return ((apLib.Error.Torranor_Errors)(results[0]));
+            return ((Torranor_Errors)(results[0]));
         }
         
         /// <remarks/>
@@ -454,15 +454,15 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_RetrieveAllUsersOperationCompleted(object arg) {
-            if ((this.SDB_RetrieveAllUsersCompleted != null)) {
+            if ((this.bj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_RetrieveAllUsersCompleted(this, new SDB_RetrieveAllUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bj(this, new SDB_RetrieveAllUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Torranor.com/SecuritySQLSentry/SDB_RetrieveUserGroupNameFromUserGroupID", RequestNamespace="http://Torranor.com/SecuritySQLSentry/", ResponseNamespace="http://Torranor.com/SecuritySQLSentry/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public apLib.Error.Torranor_Errors SDB_RetrieveUserGroupNameFromUserGroupID(string argSecurityAppName, System.Guid argUserGroupID, out string argUserGroupName, out string argUserGroupDesc, out System.Guid argTemplateId, out System.Guid argParentGroupId) {
+        public Torranor_Errors SDB_RetrieveUserGroupNameFromUserGroupID(string argSecurityAppName, System.Guid argUserGroupID, out string argUserGroupName, out string argUserGroupDesc, out System.Guid argTemplateId, out System.Guid argParentGroupId) {
             // Four out values come back in slots 1 to 4 after the error code in slot 0, in the
             // order name, description, template ID, parent group ID. Any change to the contract's
             // order shifts every assignment below.
@@ -480,7 +480,7 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
             // The parent group ID lets callers walk upward one level at a time. The value a root
             // group gets depends on the service.
             argParentGroupId = ((System.Guid)(results[4]));
-            return ((apLib.Error.Torranor_Errors)(results[0]));
+            return ((Torranor_Errors)(results[0]));
         }
         
         /// <remarks/>
@@ -499,15 +499,15 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_RetrieveUserGroupNameFromUserGroupIDOperationCompleted(object arg) {
-            if ((this.SDB_RetrieveUserGroupNameFromUserGroupIDCompleted != null)) {
+            if ((this.bk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_RetrieveUserGroupNameFromUserGroupIDCompleted(this, new SDB_RetrieveUserGroupNameFromUserGroupIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bk(this, new SDB_RetrieveUserGroupNameFromUserGroupIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://Torranor.com/SecuritySQLSentry/SDB_RetrieveUserGroupIDFromUserGroupName", RequestNamespace="http://Torranor.com/SecuritySQLSentry/", ResponseNamespace="http://Torranor.com/SecuritySQLSentry/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public apLib.Error.Torranor_Errors SDB_RetrieveUserGroupIDFromUserGroupName(string argSecurityAppName, string argUserGroupName, out System.Guid argUserGroupID, out string argUserGroupDesc) {
+        public Torranor_Errors SDB_RetrieveUserGroupIDFromUserGroupName(string argSecurityAppName, string argUserGroupName, out System.Guid argUserGroupID, out string argUserGroupDesc) {
             // Slot 1 is the group ID and slot 2 the description, which is the reverse of the by-ID
             // lookup where the name comes first.
             object[] results = this.Invoke("SDB_RetrieveUserGroupIDFromUserGroupName", new object[] {
@@ -517,7 +517,7 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
             // and an error code, not an empty element.
             argUserGroupID = ((System.Guid)(results[1]));
             argUserGroupDesc = ((string)(results[2]));
-            return ((apLib.Error.Torranor_Errors)(results[0]));
+            return ((Torranor_Errors)(results[0]));
         }
         
         /// <remarks/>
@@ -538,9 +538,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_RetrieveUserGroupIDFromUserGroupNameOperationCompleted(object arg) {
-            if ((this.SDB_RetrieveUserGroupIDFromUserGroupNameCompleted != null)) {
+            if ((this.bl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SDB_RetrieveUserGroupIDFromUserGroupNameCompleted(this, new SDB_RetrieveUserGroupIDFromUserGroupNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bl(this, new SDB_RetrieveUserGroupIDFromUserGroupNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
