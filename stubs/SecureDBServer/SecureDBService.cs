@@ -80,6 +80,20 @@ namespace SecureDBServer
             return intStore.Users.TryGetValue(argName ?? "", out argUser) ? Ok() : Fail(UNKNOWNUSER, "Unknown user {0}", argName);
         }
 
+        /// <summary>
+        /// Runs argAction on the user when there is one.
+        /// </summary>
+        Torranor_Errors WithUser(string argName, Action<User> argAction)
+        {
+            User lvUser;
+            Torranor_Errors lvErrors = FindUser(argName, out lvUser);
+            if (!Failed(lvErrors))
+            {
+                argAction(lvUser);
+            }
+            return lvErrors;
+        }
+
         public Torranor_Errors SDB_SecurityRoutine(string argParams1, out string argParams2)
         {
             string lvToken;
@@ -149,11 +163,7 @@ namespace SecureDBServer
         Torranor_Errors NEWUSERWITHDETAILS(string[] a, Reply r)
         {
             Torranor_Errors lvErrors = AddUser(a[0], a[1], a[2], a[3], a[4], false);
-            if (!Failed(lvErrors))
-            {
-                intStore.Users[a[0]].Details[a[5]] = a[6];
-            }
-            return lvErrors;
+            return Failed(lvErrors) ? lvErrors : WithUser(a[0], u => u.Details[a[5]] = a[6]);
         }
 
         // NEWUSERFROMAD,1,name,application,timestamp
@@ -165,17 +175,14 @@ namespace SecureDBServer
         // DELUSER,1,name,application,timestamp
         Torranor_Errors DELUSER(string[] a, Reply r)
         {
-            User lvUser;
-            Torranor_Errors lvErrors = FindUser(a[0], out lvUser);
-            if (!Failed(lvErrors))
+            return WithUser(a[0], u =>
             {
-                intStore.Users.Remove(lvUser.Name);
+                intStore.Users.Remove(u.Name);
                 foreach (Group lvGroup in intStore.Groups.Values)
                 {
-                    lvGroup.Members.Remove(lvUser.ID);
+                    lvGroup.Members.Remove(u.ID);
                 }
-            }
-            return lvErrors;
+            });
         }
 
         /// <summary>
@@ -263,13 +270,7 @@ namespace SecureDBServer
         // SETUSERDETAILS,1,name,details,application,timestamp
         Torranor_Errors SETUSERDETAILS(string[] a, Reply r)
         {
-            User lvUser;
-            Torranor_Errors lvErrors = FindUser(a[0], out lvUser);
-            if (!Failed(lvErrors))
-            {
-                lvUser.Details[a[2]] = a[1];
-            }
-            return lvErrors;
+            return WithUser(a[0], u => u.Details[a[2]] = a[1]);
         }
 
         // GETUSERINFO,1,token,application,timestamp: the encrypted "name,ID,e-mail" of the token's user
@@ -296,13 +297,7 @@ namespace SecureDBServer
         // GETUSERLOGINDETAILS,1,name,application,timestamp: the encrypted "last sign-in,failed attempts,locked"
         Torranor_Errors GETUSERLOGINDETAILS(string[] a, Reply r)
         {
-            User lvUser;
-            Torranor_Errors lvErrors = FindUser(a[0], out lvUser);
-            if (!Failed(lvErrors))
-            {
-                r.Text = Encrypt(string.Format("{0},{1},{2}", lvUser.LastLogIn, lvUser.Failures, lvUser.Locked));
-            }
-            return lvErrors;
+            return WithUser(a[0], u => r.Text = Encrypt(string.Format("{0},{1},{2}", u.LastLogIn, u.Failures, u.Locked)));
         }
 
         // CHGPWD,1,name,password,new password,application,timestamp
@@ -329,25 +324,13 @@ namespace SecureDBServer
         // RESETPASSWORDREQUIRED,1,name,application,timestamp
         Torranor_Errors RESETPASSWORDREQUIRED(string[] a, Reply r)
         {
-            User lvUser;
-            Torranor_Errors lvErrors = FindUser(a[0], out lvUser);
-            if (!Failed(lvErrors))
-            {
-                r.Text = lvUser.MustChangePassword.ToString();
-            }
-            return lvErrors;
+            return WithUser(a[0], u => r.Text = u.MustChangePassword.ToString());
         }
 
         // GETSECQUES,1,name,application,timestamp
         Torranor_Errors GETSECQUES(string[] a, Reply r)
         {
-            User lvUser;
-            Torranor_Errors lvErrors = FindUser(a[0], out lvUser);
-            if (!Failed(lvErrors))
-            {
-                r.Text = lvUser.Question;
-            }
-            return lvErrors;
+            return WithUser(a[0], u => r.Text = u.Question);
         }
 
         // GETALLSECURITYQUESTIONS,1,application,timestamp
@@ -447,25 +430,16 @@ namespace SecureDBServer
 
         public Torranor_Errors SDB_UpdateEmail(string argUserName, string argEmail)
         {
-            User lvUser;
-            Torranor_Errors lvErrors = FindUser(argUserName, out lvUser);
-            if (!Failed(lvErrors))
-            {
-                lvUser.Email = argEmail;
-            }
-            return lvErrors;
+            return WithUser(argUserName, u => u.Email = argEmail);
         }
 
         public Torranor_Errors SDB_UnlockUser(string argUserName)
         {
-            User lvUser;
-            Torranor_Errors lvErrors = FindUser(argUserName, out lvUser);
-            if (!Failed(lvErrors))
+            return WithUser(argUserName, u =>
             {
-                lvUser.Locked = false;
-                lvUser.Failures = 0;
-            }
-            return lvErrors;
+                u.Locked = false;
+                u.Failures = 0;
+            });
         }
     }
 }
