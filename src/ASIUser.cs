@@ -132,7 +132,9 @@ namespace ZalsaTia
 
             using (TorranorSecuritySQLSentry.SecureDB asDB = new TorranorSecuritySQLSentry.SecureDB())
             {
-                asDB.SDB_GetAllRolesForApplication(argApplication, out argRoles);
+                TorranorSecuritySQLSentry.Torranor_Errors error = asDB.SDB_GetAllRolesForApplication(argApplication, out argRoles);
+                e.ErrorCode = error.ErrorCode;
+                e.ErrorMessage = error.ErrorMessage;
             }
 
             return e;

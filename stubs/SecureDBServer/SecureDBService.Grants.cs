@@ -391,13 +391,21 @@ namespace SecureDBServer
         }
 
         /// <summary>
-        /// Sets the object's template entry at the entity index, with its name and default value.
+        /// Sets the object's template entry of that entity, with its default value. The entry gets
+        /// its own number like any other entry, since callers update entries by number; DataEntry
+        /// keeps no entity index, so the entity's name finds the entry to replace.
         /// </summary>
         public Torranor_Errors SDB_UpdateTemplateAdditionalObjectData(string argAppName, Guid argObjectId, string argObjectData, int argEntityIndex, string argEntityName, string argEntityDefaultValue)
         {
             List<DataEntry> lvData = intStore.DataOf(argAppName, argObjectId);
-            lvData.RemoveAll(d => d.FromTemplate && d.ID == argEntityIndex);
-            lvData.Add(new DataEntry { ID = argEntityIndex, Data = argObjectData, FromTemplate = true, EntityName = argEntityName, EntityDefaultValue = argEntityDefaultValue });
+            DataEntry lvEntry = lvData.FirstOrDefault(d => d.FromTemplate && d.EntityName == argEntityName);
+            if (lvEntry == null)
+            {
+                lvEntry = new DataEntry { ID = ++intStore.LastDataID, FromTemplate = true, EntityName = argEntityName };
+                lvData.Add(lvEntry);
+            }
+            lvEntry.Data = argObjectData;
+            lvEntry.EntityDefaultValue = argEntityDefaultValue;
             return Ok();
         }
 
