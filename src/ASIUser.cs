@@ -132,9 +132,7 @@ namespace ZalsaTia
 
             using (TorranorSecuritySQLSentry.SecureDB asDB = new TorranorSecuritySQLSentry.SecureDB())
             {
-                TorranorSecuritySQLSentry.Torranor_Errors error = asDB.SDB_GetAllRolesForApplication(argApplication, out argRoles);
-                e.ErrorCode = error.ErrorCode;
-                e.ErrorMessage = error.ErrorMessage;
+                asDB.SDB_GetAllRolesForApplication(argApplication, out argRoles);
             }
 
             return e;

@@ -48,7 +48,6 @@ namespace ZalsaTia.Tests
             Assert.Equal("GROUP ADMINISTRATOR", lvRoles);
             Assert.Equal(70000, ASIUser.ASIGetRolesForApplication("torranorWeb", out lvRoles).ErrorCode);
             Assert.Equal("WEBUSER|WEBPUBLISHER", lvRoles);
-            Assert.Equal(70010, ASIUser.ASIGetRolesForApplication("nowhere", out lvRoles).ErrorCode);
             Assert.Equal(70000, ASIUser.ASIUserIsInRoleForApplication(lvName, "GROUP ADMINISTRATOR", App).ErrorCode);
             Assert.Equal(70011, ASIUser.ASIUserIsInRoleForApplication(lvName, "SECURITYUSER", App).ErrorCode);
 

@@ -37,13 +37,7 @@ namespace SecureDBServer
         /// </summary>
         Torranor_Errors ListForUser(string argName, Reply r, Func<User, IEnumerable<string>> argValues)
         {
-            User lvUser;
-            Torranor_Errors lvErrors = FindUser(argName, out lvUser);
-            if (!Failed(lvErrors))
-            {
-                r.Text = Join(argValues(lvUser));
-            }
-            return lvErrors;
+            return WithUser(argName, u => r.Text = Join(argValues(u)));
         }
 
         // GETROLESFORUSER,1,name,application,timestamp
@@ -91,13 +85,7 @@ namespace SecureDBServer
         // ADDEXTERNALUSERID,1,name,external ID,application,timestamp
         Torranor_Errors ADDEXTERNALUSERID(string[] a, Reply r)
         {
-            User lvUser;
-            Torranor_Errors lvErrors = FindUser(a[0], out lvUser);
-            if (!Failed(lvErrors))
-            {
-                lvUser.ExternalIds[a[2]] = a[1];
-            }
-            return lvErrors;
+            return WithUser(a[0], u => u.ExternalIds[a[2]] = a[1]);
         }
 
         // DELETEEXTERNALID,1,name,external ID,application,timestamp, or without the external ID
@@ -232,13 +220,7 @@ namespace SecureDBServer
 
         Torranor_Errors ChangeUser(string argName, string argValues, Func<User, HashSet<string>> argSet, bool argAdd)
         {
-            User lvUser;
-            Torranor_Errors lvErrors = FindUser(argName, out lvUser);
-            if (!Failed(lvErrors))
-            {
-                Change(argSet(lvUser), argValues, argAdd);
-            }
-            return lvErrors;
+            return WithUser(argName, u => Change(argSet(u), argValues, argAdd));
         }
 
         public Torranor_Errors SDB_AddUserToRolesForApplication(string argApplication, string argUsername, string argRoles)
@@ -358,7 +340,7 @@ namespace SecureDBServer
             if (!Failed(lvErrors))
             {
                 List<string> lvUsable = lvUser.Applications.Concat(GroupApplications(lvUser)).ToList();
-                argLogInData.ovToken = NewSession(lvUser, "").ToString();
+                argLogInData.ovToken = NewSession(lvUser).ToString();
                 argLogInData.ovLastLogin = lvLastLogIn;
                 argLogInData.ovGroupApps = AppDetails(GroupApplications(lvUser));
                 argLogInData.ovApplications = Join((argLogInData.ovAppList ?? new string[0]).Where(p => lvUsable.Contains(p, StringComparer.OrdinalIgnoreCase)));
@@ -391,20 +373,20 @@ namespace SecureDBServer
         }
 
         /// <summary>
-        /// Sets the object's template entry of that entity, with its default value. The entry gets
-        /// its own number like any other entry, since callers update entries by number; DataEntry
-        /// keeps no entity index, so the entity's name finds the entry to replace.
+        /// Sets the object's template entry at the entity index, with its name and default value;
+        /// like any other entry it has its own number.
         /// </summary>
         public Torranor_Errors SDB_UpdateTemplateAdditionalObjectData(string argAppName, Guid argObjectId, string argObjectData, int argEntityIndex, string argEntityName, string argEntityDefaultValue)
         {
             List<DataEntry> lvData = intStore.DataOf(argAppName, argObjectId);
-            DataEntry lvEntry = lvData.FirstOrDefault(d => d.FromTemplate && d.EntityName == argEntityName);
+            DataEntry lvEntry = lvData.FirstOrDefault(d => d.FromTemplate && d.EntityIndex == argEntityIndex);
             if (lvEntry == null)
             {
-                lvEntry = new DataEntry { ID = ++intStore.LastDataID, FromTemplate = true, EntityName = argEntityName };
+                lvEntry = new DataEntry { ID = ++intStore.LastDataID, FromTemplate = true, EntityIndex = argEntityIndex };
                 lvData.Add(lvEntry);
             }
             lvEntry.Data = argObjectData;
+            lvEntry.EntityName = argEntityName;
             lvEntry.EntityDefaultValue = argEntityDefaultValue;
             return Ok();
         }

@@ -22,6 +22,18 @@ namespace SecureDBServer
             return intStore.Groups.TryGetValue(argID, out argGroup) ? Ok() : Fail(NOTFOUND, "Unknown group {0}", argID);
         }
 
+        Torranor_Errors WithGroup(string argName, Action<Group> argAction)
+        {
+            Group lvGroup;
+            return Then(FindGroup(argName, out lvGroup), lvGroup, argAction);
+        }
+
+        Torranor_Errors WithGroup(Guid argID, Action<Group> argAction)
+        {
+            Group lvGroup;
+            return Then(FindGroup(argID, out lvGroup), lvGroup, argAction);
+        }
+
         static UserGroupDetails DetailsOf(Group argGroup)
         {
             return new UserGroupDetails
@@ -105,13 +117,7 @@ namespace SecureDBServer
         // GETROLESFORGROUP,1,group,application,timestamp
         Torranor_Errors GETROLESFORGROUP(string[] a, Reply r)
         {
-            Group lvGroup;
-            Torranor_Errors lvErrors = FindGroup(a[0], out lvGroup);
-            if (!Failed(lvErrors))
-            {
-                r.Text = Join(lvGroup.RolesFor(a[1]));
-            }
-            return lvErrors;
+            return WithGroup(a[0], g => r.Text = Join(g.RolesFor(a[1])));
         }
 
         // GROUPROLEORPERM,1,group,permission,application,timestamp
@@ -133,25 +139,13 @@ namespace SecureDBServer
         // DELGROUP,1,group,application,timestamp: the caller sends "{" as "@%" and "}" as "@&".
         Torranor_Errors DELGROUP(string[] a, Reply r)
         {
-            Group lvGroup;
-            Torranor_Errors lvErrors = FindGroup(a[0].Replace("@%", "{").Replace("@&", "}"), out lvGroup);
-            if (!Failed(lvErrors))
-            {
-                DeleteGroup(lvGroup);
-            }
-            return lvErrors;
+            return WithGroup(a[0].Replace("@%", "{").Replace("@&", "}"), DeleteGroup);
         }
 
         // DELTEMPLATEGROUP,1,template ID,application,timestamp: deletes the template's own group.
         Torranor_Errors DELTEMPLATEGROUP(string[] a, Reply r)
         {
-            Group lvGroup;
-            Torranor_Errors lvErrors = FindGroup(new Guid(a[0]), out lvGroup);
-            if (!Failed(lvErrors))
-            {
-                DeleteGroup(lvGroup);
-            }
-            return lvErrors;
+            return WithGroup(new Guid(a[0]), DeleteGroup);
         }
 
         public Torranor_Errors SDB_AddUserGroupTemplate(string argSecurityAppName, Guid argUserGrp_ParentGrpID, ref string argUserGroupName, string argDescription, Guid argUserGroupTemplateId, string argEntityValues, out Guid argUserGroupID)
@@ -278,13 +272,7 @@ namespace SecureDBServer
         /// </summary>
         Torranor_Errors ChangeGroup(string argGroupName, string argValues, Func<Group, HashSet<string>> argSet, bool argAdd)
         {
-            Group lvGroup;
-            Torranor_Errors lvErrors = FindGroup(argGroupName, out lvGroup);
-            if (!Failed(lvErrors))
-            {
-                Change(argSet(lvGroup), argValues, argAdd);
-            }
-            return lvErrors;
+            return WithGroup(argGroupName, g => Change(argSet(g), argValues, argAdd));
         }
 
         static void Change(HashSet<string> argSet, string argValues, bool argAdd)
@@ -332,13 +320,7 @@ namespace SecureDBServer
 
         Torranor_Errors ChangeGroupApplication(string argAppName, Guid argGroupId, bool argAdd)
         {
-            Group lvGroup;
-            Torranor_Errors lvErrors = FindGroup(argGroupId, out lvGroup);
-            if (!Failed(lvErrors))
-            {
-                Change(lvGroup.Applications, argAppName, argAdd);
-            }
-            return lvErrors;
+            return WithGroup(argGroupId, g => Change(g.Applications, argAppName, argAdd));
         }
 
         public Torranor_Errors SDB_AddApplicationToGroup(string argAppName, Guid argGroupId)

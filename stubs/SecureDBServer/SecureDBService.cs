@@ -81,17 +81,21 @@ namespace SecureDBServer
         }
 
         /// <summary>
-        /// Runs argAction on the user when there is one.
+        /// Runs argAction on what was found, when the search succeeded.
         /// </summary>
+        static Torranor_Errors Then<T>(Torranor_Errors argErrors, T argFound, Action<T> argAction)
+        {
+            if (!Failed(argErrors))
+            {
+                argAction(argFound);
+            }
+            return argErrors;
+        }
+
         Torranor_Errors WithUser(string argName, Action<User> argAction)
         {
             User lvUser;
-            Torranor_Errors lvErrors = FindUser(argName, out lvUser);
-            if (!Failed(lvErrors))
-            {
-                argAction(lvUser);
-            }
-            return lvErrors;
+            return Then(FindUser(argName, out lvUser), lvUser, argAction);
         }
 
         public Torranor_Errors SDB_SecurityRoutine(string argParams1, out string argParams2)
@@ -222,15 +226,15 @@ namespace SecureDBServer
             if (!Failed(lvErrors))
             {
                 r.Text = Join(AllRoles(lvUser, argApplication));
-                r.Token = Encrypt(NewSession(lvUser, argApplication).ToString());
+                r.Token = Encrypt(NewSession(lvUser).ToString());
             }
             return lvErrors;
         }
 
-        Guid NewSession(User argUser, string argApplication)
+        Guid NewSession(User argUser)
         {
             Guid lvToken = Guid.NewGuid();
-            intStore.Sessions[lvToken] = new Session { UserName = argUser.Name, Application = argApplication };
+            intStore.Sessions[lvToken] = argUser.Name;
             return lvToken;
         }
 
@@ -276,13 +280,11 @@ namespace SecureDBServer
         // GETUSERINFO,1,token,application,timestamp: the encrypted "name,ID,e-mail" of the token's user
         Torranor_Errors GETUSERINFO(string[] a, Reply r)
         {
-            Session lvSession;
+            string lvName;
             User lvUser;
-            if (!intStore.Sessions.TryGetValue(new Guid(a[0]), out lvSession)
-                || !string.Equals(lvSession.Application, a[1], StringComparison.OrdinalIgnoreCase)
-                || !intStore.Users.TryGetValue(lvSession.UserName, out lvUser))
+            if (!intStore.Sessions.TryGetValue(new Guid(a[0]), out lvName) || !intStore.Users.TryGetValue(lvName, out lvUser))
             {
-                return Fail(BADTOKEN, "Token {0} is not signed in to {1}", a[0], a[1]);
+                return Fail(BADTOKEN, "Token {0} is not signed in", a[0]);
             }
             r.Text = Encrypt(string.Format("{0},{1},{2}", lvUser.Name, lvUser.ID, lvUser.Email));
             return Ok();

@@ -71,14 +71,9 @@ namespace SecureDBServer
         public int ID;
         public string Data;
         public bool FromTemplate;
+        public int EntityIndex;
         public string EntityName;
         public string EntityDefaultValue;
-    }
-
-    public class Session
-    {
-        public string UserName;
-        public string Application;
     }
 
     public class Store
@@ -92,7 +87,10 @@ namespace SecureDBServer
 
         public readonly Dictionary<string, User> Users = new Dictionary<string, User>(StringComparer.OrdinalIgnoreCase);
         public readonly Dictionary<Guid, Group> Groups = new Dictionary<Guid, Group>();
-        public readonly Dictionary<Guid, Session> Sessions = new Dictionary<Guid, Session>();
+        /// <summary>
+        /// The signed-in tokens and their users' names.
+        /// </summary>
+        public readonly Dictionary<Guid, string> Sessions = new Dictionary<Guid, string>();
         public readonly Dictionary<string, List<DataEntry>> ObjectData = new Dictionary<string, List<DataEntry>>(StringComparer.OrdinalIgnoreCase);
         public readonly Dictionary<string, string[]> SSO = new Dictionary<string, string[]>();
         public readonly Dictionary<string, TokenRecord> TokenRecords = new Dictionary<string, TokenRecord>();
