@@ -276,9 +276,9 @@ namespace ZalsaTia
             string lvRestrictionsArray = "";
 
             ApplicationDetails[] lvApplicationDetailsArray;
-            // If the applications cannot be read, the method returns success with an otherwise
-            // empty template, because lvErrors is never changed.
+            // If the applications cannot be read, the method returns that failure.
             Torranor_Errors lvErrorCode = ASIGroup.ASIApplicationsForGroup(argTargetGroup.GroupID, out lvApplicationDetailsArray);
+            lvErrors = lvErrorCode;
 
             if (lvErrorCode.ErrorCode == 70000)
             {
@@ -291,9 +291,8 @@ namespace ZalsaTia
                     if (lvErrorCode.ErrorCode == 70000)
                     {
                         string[] lvStringSeparators = new string[] { "|" };
-                        // Uses StringSplitOptions.None, so an empty role string still gives one
-                        // role with an empty name.
-                        string[] lvResult = lvRolesArray.Split(lvStringSeparators, StringSplitOptions.None);
+                        // An empty role string gives no role.
+                        string[] lvResult = lvRolesArray.Split(lvStringSeparators, StringSplitOptions.RemoveEmptyEntries);
 
                         foreach (string role in lvResult)
                         {

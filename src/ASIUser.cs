@@ -26,6 +26,15 @@ namespace ZalsaTia
         private List<ASIRestriction> RestrictionsForUser;
         internal string intUserData;
 
+        /// <summary>
+        /// Replaces "%" with "%25" and "," with "%2C" before a value is placed in the comma-separated
+        /// request text, so that it stays one field; e.g. "a,b" becomes "a%2Cb". The service reverses it.
+        /// </summary>
+        internal static string TranslateCommasIn(string argStringIn)
+        {
+            return (argStringIn ?? "").Replace("%", "%25").Replace(",", "%2C");
+        }
+
         //Interface methods
         public static Torranor_Errors ASICreateUser(string argUserName, string argPwd, string argEmail,
             string argPwdQues, string argPwdAns)
@@ -36,7 +45,7 @@ namespace ZalsaTia
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted = string.Format("{0},1,{1},{2},{3},{4},{5},{6},{7}",
-                "NEWUSER", argUserName, argPwd,
+                "NEWUSER", TranslateCommasIn(argUserName), TranslateCommasIn(argPwd),
                 argEmail, argPwdQues, argPwdAns, ConfigSettings.GetTheApplicationName(), Secure.MakeTimeStamp());
             string encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
             errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out unencrypted);
@@ -54,7 +63,7 @@ namespace ZalsaTia
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted = string.Format("{0},1,{1},{2},{3}",
-                "NEWUSERFROMAD", argUserName, ConfigSettings.GetTheApplicationName(), Secure.MakeTimeStamp());
+                "NEWUSERFROMAD", TranslateCommasIn(argUserName), ConfigSettings.GetTheApplicationName(), Secure.MakeTimeStamp());
             string encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
             errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out unencrypted);
             e.ErrorCode = errorURL.ErrorCode;
@@ -72,7 +81,7 @@ namespace ZalsaTia
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted = string.Format("{0},1,{1},{2},{3},{4},{5},{6},{7},{8}",
-                "NEWUSERWITHDETAILS", argUserName, argPwd, argEmail,
+                "NEWUSERWITHDETAILS", TranslateCommasIn(argUserName), TranslateCommasIn(argPwd), argEmail,
                 argPwdQues, argPwdAns, argApplicationName, argDetails, Secure.MakeTimeStamp());
             string encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
             errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out unencrypted);
@@ -100,7 +109,7 @@ namespace ZalsaTia
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             
             string unencrypted = string.Format("{0},1,{1},{2},{3}",
-                "DELUSER", argUserName, argApplicationName, Secure.MakeTimeStamp());
+                "DELUSER", TranslateCommasIn(argUserName), argApplicationName, Secure.MakeTimeStamp());
             string encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
             errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out unencrypted);
             e.ErrorCode = errorURL.ErrorCode;
@@ -132,7 +141,9 @@ namespace ZalsaTia
 
             using (TorranorSecuritySQLSentry.SecureDB asDB = new TorranorSecuritySQLSentry.SecureDB())
             {
-                asDB.SDB_GetAllRolesForApplication(argApplication, out argRoles);
+                TorranorSecuritySQLSentry.Torranor_Errors errorURL = asDB.SDB_GetAllRolesForApplication(argApplication, out argRoles);
+                e.ErrorCode = errorURL.ErrorCode;
+                e.ErrorMessage = errorURL.ErrorMessage;
             }
 
             return e;
@@ -166,7 +177,7 @@ namespace ZalsaTia
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted = string.Format("{0},1,{1},{2},{3}",
-                "GETUSERLOGINDETAILS", argUserName, argApplicationCode, Secure.MakeTimeStamp());
+                "GETUSERLOGINDETAILS", TranslateCommasIn(argUserName), argApplicationCode, Secure.MakeTimeStamp());
             string encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
             try
             {
@@ -202,7 +213,7 @@ namespace ZalsaTia
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted = string.Format("{0},1,{1},{2},{3},{4},{5}",
-                "VERIFYUSER", argUserName, argPwd,
+                "VERIFYUSER", TranslateCommasIn(argUserName), TranslateCommasIn(argPwd),
                 argPermission, argApplicationCode, Secure.MakeTimeStamp());
             string encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
             errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out argRoles);
@@ -212,7 +223,7 @@ namespace ZalsaTia
             if (errorURL.ErrorCode == 70000L)
             {
                 unencrypted = string.Format("{0},1,{1},{2},{3}",
-                "GETDETAILS", argUserName, argApplicationCode, Secure.MakeTimeStamp());
+                "GETDETAILS", TranslateCommasIn(argUserName), argApplicationCode, Secure.MakeTimeStamp());
                 encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
                 errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out argUserInformation);
 
@@ -230,7 +241,7 @@ namespace ZalsaTia
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted = string.Format("{0},1,{1},{2},{3},{4}",
-                "SETUSERDETAILS", argUserName, argUserInformation,
+                "SETUSERDETAILS", TranslateCommasIn(argUserName), argUserInformation,
                 argApplicationName,  Secure.MakeTimeStamp());
             string encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
             errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out unencrypted);
@@ -254,7 +265,7 @@ namespace ZalsaTia
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted = string.Format("{0},1,{1},{2},{3}",
-                "GETDETAILS", argUserName, argApplicationName, Secure.MakeTimeStamp());
+                "GETDETAILS", TranslateCommasIn(argUserName), argApplicationName, Secure.MakeTimeStamp());
             string encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
             errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out argUserInformation);
             e.ErrorCode = errorURL.ErrorCode;
@@ -278,7 +289,7 @@ namespace ZalsaTia
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted = string.Format("{0},1,{1},{2},{3}",
-                "GETROLESFORUSER", argUserName, argApplicationName, Secure.MakeTimeStamp());
+                "GETROLESFORUSER", TranslateCommasIn(argUserName), argApplicationName, Secure.MakeTimeStamp());
             string encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
             errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out argRoles);
             e.ErrorCode = errorURL.ErrorCode;
@@ -299,7 +310,7 @@ namespace ZalsaTia
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted = string.Format("{0},1,{1},{2},{3}",
-                "GETROLESFORUSERFROMGROUP", argUserName,
+                "GETROLESFORUSERFROMGROUP", TranslateCommasIn(argUserName),
                 ConfigSettings.GetTheApplicationName(), Secure.MakeTimeStamp());
             string encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
             errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out argRoles);
@@ -489,7 +500,7 @@ namespace ZalsaTia
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted = string.Format("{0},1,{1},{2},{3}",
-                "GETALLRESTRICTSFORUSER", argUserName, argApplicationName, Secure.MakeTimeStamp());
+                "GETALLRESTRICTSFORUSER", TranslateCommasIn(argUserName), argApplicationName, Secure.MakeTimeStamp());
             string encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
             string restricts;
             errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out restricts);
@@ -526,7 +537,7 @@ namespace ZalsaTia
             
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted = string.Format("{0},1,{1},{2},{3},{4},{5}",
-                "CHGPWD", argUserName, argPwd, argNewPwd, argApplicationCode,  Secure.MakeTimeStamp());
+                "CHGPWD", TranslateCommasIn(argUserName), TranslateCommasIn(argPwd), TranslateCommasIn(argNewPwd), argApplicationCode,  Secure.MakeTimeStamp());
             string encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
             errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out unencrypted);
             e.ErrorCode = errorURL.ErrorCode;
@@ -564,7 +575,7 @@ namespace ZalsaTia
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted = string.Format("{0},1,{1},{2},{3}",
-                "RESETPASSWORDREQUIRED", argUserName, argApplicationCode, Secure.MakeTimeStamp());
+                "RESETPASSWORDREQUIRED", TranslateCommasIn(argUserName), argApplicationCode, Secure.MakeTimeStamp());
             string encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
             errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out unencrypted);
             e.ErrorCode = errorURL.ErrorCode;
@@ -592,7 +603,7 @@ namespace ZalsaTia
             
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted = string.Format("{0},1,{1},{2},{3}",
-                "GETSECQUES", argUserName, argApplication, Secure.MakeTimeStamp());
+                "GETSECQUES", TranslateCommasIn(argUserName), argApplication, Secure.MakeTimeStamp());
             string encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
             errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out argSecurityQuestion);
             e.ErrorCode = errorURL.ErrorCode;
@@ -707,7 +718,7 @@ namespace ZalsaTia
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted = string.Format("{0},1,{1},{2},{3},{4}",
-                "RESETPWD", argUserName, argPwdAns, argApplicationName, Secure.MakeTimeStamp());
+                "RESETPWD", TranslateCommasIn(argUserName), argPwdAns, argApplicationName, Secure.MakeTimeStamp());
             string encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
             errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out unencrypted);
             e.ErrorCode = errorURL.ErrorCode;
@@ -752,7 +763,7 @@ namespace ZalsaTia
             string[] sa = null;
 
             string encrypted = string.Format("{0},1,{1},{2},{3},{4}",
-                "ROLEORPERM", argUserName, argPermission,
+                "ROLEORPERM", TranslateCommasIn(argUserName), argPermission,
                 argApplicationName, Secure.MakeTimeStamp());
             string sc = Secure.EncryptString(encrypted, ConfigSettings.GetTheEncString());
             errorURL = sqlServer.SDB_SecurityRoutine(sc, out unencrypted);
@@ -797,7 +808,7 @@ namespace ZalsaTia
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted = string.Format("{0},1,{1},{2},{3},{4}",
-                "USERHASRESTRICTION", argUserName, argRestrict,
+                "USERHASRESTRICTION", TranslateCommasIn(argUserName), argRestrict,
                 argApplicationName, Secure.MakeTimeStamp());
             string encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
             errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out unencrypted);
@@ -1175,7 +1186,7 @@ namespace ZalsaTia
             try
             {
                 string unencrypted = string.Format("{0},1,{1},{2},{3},{4},{5}",
-                    "VERIFYUSEREX", argUsername, argPassword, argPermission,
+                    "VERIFYUSEREX", TranslateCommasIn(argUsername), TranslateCommasIn(argPassword), argPermission,
                     argApplicationName, Secure.MakeTimeStamp());
                 encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
                 errorURL = sqlServer.SDB_SecurityRoutineWithToken(encrypted, out argRoles, out tokenString);
@@ -1225,7 +1236,7 @@ namespace ZalsaTia
             try
             {
                 string unencrypted = string.Format("{0},1,{1},{2},{3},{4}",
-                    "VALIDATEUSERFROMSSOEX", argUsername, argPermission,
+                    "VALIDATEUSERFROMSSOEX", TranslateCommasIn(argUsername), argPermission,
                     argApplicationName, Secure.MakeTimeStamp());
                 encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
                 errorURL = sqlServer.SDB_SecurityRoutineWithToken(encrypted, out argRoles, out tokenString);
@@ -1758,7 +1769,7 @@ namespace ZalsaTia
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted = string.Format("{0},1,{1},{2},{3},{4}",
-                "ADDEXTERNALUSERID", argUserName, argExternalId,
+                "ADDEXTERNALUSERID", TranslateCommasIn(argUserName), argExternalId,
                 ConfigSettings.GetTheApplicationName(), Secure.MakeTimeStamp());
             string encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
             errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out unencrypted);
@@ -1777,7 +1788,7 @@ namespace ZalsaTia
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted = string.Format("{0},1,{1},{2},{3},{4}",
-                "DELETEEXTERNALID", argUserName, argExternalId,
+                "DELETEEXTERNALID", TranslateCommasIn(argUserName), argExternalId,
                 ConfigSettings.GetTheApplicationName(), Secure.MakeTimeStamp());
 
             string encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
@@ -1797,7 +1808,7 @@ namespace ZalsaTia
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted = string.Format("{0},1,{1},{2},{3},{4},{5},{6},{7}",
                 "SAVESSOINFORMATION",
-                argSessionInfo, argExternalId, argUserName, argTokenId, argAdditionalInfo,
+                argSessionInfo, argExternalId, TranslateCommasIn(argUserName), argTokenId, TranslateCommasIn(argAdditionalInfo),
                 ConfigSettings.GetTheApplicationName(), Secure.MakeTimeStamp());
             string encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
             errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out unencrypted);
@@ -1824,7 +1835,7 @@ namespace ZalsaTia
             e.ErrorMessage = errorURL.ErrorMessage;
             if (e.ErrorCode == 70000L)
             {
-                string[] sa = unencrypted.Split(',');
+                string[] sa = unencrypted.Split(new char[] { ',' }, 4);
                 argExternalId = sa[0];
                 argUserName = sa[1];
                 argTokenId = sa[2];
@@ -1867,7 +1878,7 @@ namespace ZalsaTia
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted = string.Format("{0},1,{1},{2},{3}",
-                "DELETEEXTERNALID", argUserName,
+                "DELETEEXTERNALID", TranslateCommasIn(argUserName),
                 ConfigSettings.GetTheApplicationName(), Secure.MakeTimeStamp());
 
             string encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
@@ -1886,7 +1897,7 @@ namespace ZalsaTia
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted = string.Format("{0},1,{1},{2},{3}",
-                "RETRIEVEEXTERNALID", argUserName,
+                "RETRIEVEEXTERNALID", TranslateCommasIn(argUserName),
                 ConfigSettings.GetTheApplicationName(), Secure.MakeTimeStamp());
             string encrypted = Secure.EncryptString(unencrypted, ConfigSettings.GetTheEncString());
             errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out unencrypted);

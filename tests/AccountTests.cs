@@ -86,6 +86,11 @@ namespace ZalsaTia.Tests
             Assert.Equal(70011, ASIUser.ASIVerifyUserEx(lvName, "secret1", "GROUP ADMINISTRATOR", App, out lvRoles, out lvToken).ErrorCode);
             Assert.Equal(Guid.Empty, lvToken);
             Assert.Equal(70001, ASIUser.ASIVerifyUser(ServerFixture.NewName("nobody"), "secret1", "", out lvRoles, out lvInformation).ErrorCode);
+
+            string lvCommaName = lvName + ",2";
+            Assert.Equal(70000, ASIUser.ASICreateUser(lvCommaName, "secret%,1", "a@b.c", "Q?", "A").ErrorCode);
+            Assert.Equal(70000, ASIUser.ASIVerifyUserEx(lvCommaName, "secret%,1", "", App, out lvRoles, out lvToken).ErrorCode);
+            Assert.Equal(70003, ASIUser.ASIVerifyUser(lvCommaName, "secret%", "", out lvRoles).ErrorCode);
         }
 
         [Fact]

@@ -1,6 +1,6 @@
 // Part of the stand-in server: the secure-database service. Each public method answers the SOAP
 // operation of the same name; SDB_SecurityRoutine decrypts a command "NAME,1,arg,...,timestamp"
-// and calls the private method named NAME. This file holds the accounts and sign-in.
+// (a field carries '%' and ',' as %25 and %2C) and calls the private method named NAME. This file holds the accounts and sign-in.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -115,7 +115,8 @@ namespace SecureDBServer
             string[] lvFields;
             try
             {
-                lvFields = Secure.DecryptString(argCommand, ConfigSettings.GetTheEncString()).Split(',');
+                lvFields = Secure.DecryptString(argCommand, ConfigSettings.GetTheEncString()).Split(',')
+                    .Select(f => f.Replace("%2C", ",").Replace("%25", "%")).ToArray();
             }
             catch (Exception)
             {
