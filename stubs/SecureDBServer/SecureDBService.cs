@@ -1,6 +1,7 @@
 // Part of the stand-in server: the secure-database service. Each public method answers the SOAP
 // operation of the same name; SDB_SecurityRoutine decrypts a command "NAME,1,arg,...,timestamp"
-// (a field carries '%' and ',' as %25 and %2C) and calls the private method named NAME. This file holds the accounts and sign-in.
+// (a field carries '%' and ',' as %25 and %2C) and calls the private method named NAME. This
+// file holds the accounts and sign-in.
 using System;
 using System.Collections.Generic;
 using System.Linq;
