@@ -10,19 +10,19 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         public event SDB_UpdateMultipleExistingGroupDetailsCompletedEventHandler SDB_UpdateMultipleExistingGroupDetailsCompleted {
             // Subscribing the same handler twice adds it twice, so it runs twice per completion.
             // Removing it once takes away only one of those copies.
-            add { this.ao += value; }
+            add { this.SDB_UpdateMultipleExistingGroupDetailsCompletedEvent += value; }
             // Removing a handler that was never added leaves the list unchanged and throws
             // nothing. Once the last handler is removed, the backing field becomes null, so any
             // code that raises this event must check for null first.
-            remove { this.ao -= value; }
+            remove { this.SDB_UpdateMultipleExistingGroupDetailsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SDB_ImportNewGroupDetailsCompletedEventHandler SDB_ImportNewGroupDetailsCompleted {
             // Each event has its own backing field. If two events shared one field, a handler for
             // one request type would also run when the other request type completes.
-            add { this.ap += value; }
-            remove { this.ap -= value; }
+            add { this.SDB_ImportNewGroupDetailsCompletedEvent += value; }
+            remove { this.SDB_ImportNewGroupDetailsCompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -30,135 +30,135 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
             // These accessors use the plain delegate += and -= operators with no locking.
             // Subscribing and unsubscribing from several threads at once can therefore lose an
             // update.
-            add { this.aq += value; }
-            remove { this.aq -= value; }
+            add { this.SDB_UpdateApplicationsCompletedEvent += value; }
+            remove { this.SDB_UpdateApplicationsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SDB_UpdateRolesCompletedEventHandler SDB_UpdateRolesCompleted {
-            add { this.ar += value; }
-            remove { this.ar -= value; }
+            add { this.SDB_UpdateRolesCompletedEvent += value; }
+            remove { this.SDB_UpdateRolesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SDB_CreateGeneratedGroupCompletedEventHandler SDB_CreateGeneratedGroupCompleted {
             // Handlers are stored in the order they were added and run in that order. If one
             // handler throws, the handlers after it do not run for that completion.
-            add { this.at += value; }
-            remove { this.at -= value; }
+            add { this.SDB_CreateGeneratedGroupCompletedEvent += value; }
+            remove { this.SDB_CreateGeneratedGroupCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SDB_FindGroupsByNameCompletedEventHandler SDB_FindGroupsByNameCompleted {
-            add { this.au += value; }
-            remove { this.au -= value; }
+            add { this.SDB_FindGroupsByNameCompletedEvent += value; }
+            remove { this.SDB_FindGroupsByNameCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SDB_ResetPasswordDaysCompletedEventHandler SDB_ResetPasswordDaysCompleted {
-            add { this.av += value; }
-            remove { this.av -= value; }
+            add { this.SDB_ResetPasswordDaysCompletedEvent += value; }
+            remove { this.SDB_ResetPasswordDaysCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SDB_ResetPasswordFirstLogInCompletedEventHandler SDB_ResetPasswordFirstLogInCompleted {
-            add { this.aw += value; }
-            remove { this.aw -= value; }
+            add { this.SDB_ResetPasswordFirstLogInCompletedEvent += value; }
+            remove { this.SDB_ResetPasswordFirstLogInCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SDB_ResetPasswordRequiredCompletedEventHandler SDB_ResetPasswordRequiredCompleted {
-            add { this.ax += value; }
-            remove { this.ax -= value; }
+            add { this.SDB_ResetPasswordRequiredCompletedEvent += value; }
+            remove { this.SDB_ResetPasswordRequiredCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SDB_CreateRolesCompletedEventHandler SDB_CreateRolesCompleted {
-            add { this.ay += value; }
-            remove { this.ay -= value; }
+            add { this.SDB_CreateRolesCompletedEvent += value; }
+            remove { this.SDB_CreateRolesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SDB_AddUserGroupTemplateCompletedEventHandler SDB_AddUserGroupTemplateCompleted {
-            add { this.az += value; }
-            remove { this.az -= value; }
+            add { this.SDB_AddUserGroupTemplateCompletedEvent += value; }
+            remove { this.SDB_AddUserGroupTemplateCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SDB_AddUserGroupCompletedEventHandler SDB_AddUserGroupCompleted {
-            add { this.ba += value; }
-            remove { this.ba -= value; }
+            add { this.SDB_AddUserGroupCompletedEvent += value; }
+            remove { this.SDB_AddUserGroupCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SDB_RetrieveUserNameForAUserIDCompletedEventHandler SDB_RetrieveUserNameForAUserIDCompleted {
             // This event is separate from the ID-for-name lookup below. A caller waiting for
             // either lookup must subscribe to the event that matches the request it started.
-            add { this.bb += value; }
-            remove { this.bb -= value; }
+            add { this.SDB_RetrieveUserNameForAUserIDCompletedEvent += value; }
+            remove { this.SDB_RetrieveUserNameForAUserIDCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SDB_RetrieveUserIDForAUserNameCompletedEventHandler SDB_RetrieveUserIDForAUserNameCompleted {
-            add { this.bc += value; }
-            remove { this.bc -= value; }
+            add { this.SDB_RetrieveUserIDForAUserNameCompletedEvent += value; }
+            remove { this.SDB_RetrieveUserIDForAUserNameCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SDB_RetrieveUserDataForAUserNameCompletedEventHandler SDB_RetrieveUserDataForAUserNameCompleted {
-            add { this.bd += value; }
-            remove { this.bd -= value; }
+            add { this.SDB_RetrieveUserDataForAUserNameCompletedEvent += value; }
+            remove { this.SDB_RetrieveUserDataForAUserNameCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SDB_RetrieveGroupForAUserNameCompletedEventHandler SDB_RetrieveGroupForAUserNameCompleted {
-            add { this.be += value; }
-            remove { this.be -= value; }
+            add { this.SDB_RetrieveGroupForAUserNameCompletedEvent += value; }
+            remove { this.SDB_RetrieveGroupForAUserNameCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SDB_AddUserIDtoGroupCompletedEventHandler SDB_AddUserIDtoGroupCompleted {
-            add { this.bf += value; }
-            remove { this.bf -= value; }
+            add { this.SDB_AddUserIDtoGroupCompletedEvent += value; }
+            remove { this.SDB_AddUserIDtoGroupCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SDB_RetrieveUserMembershipDetailsCompletedEventHandler SDB_RetrieveUserMembershipDetailsCompleted {
-            add { this.bg += value; }
-            remove { this.bg -= value; }
+            add { this.SDB_RetrieveUserMembershipDetailsCompletedEvent += value; }
+            remove { this.SDB_RetrieveUserMembershipDetailsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SDB_RetrieveAllGroupsForUserCompletedEventHandler SDB_RetrieveAllGroupsForUserCompleted {
-            add { this.bh += value; }
-            remove { this.bh -= value; }
+            add { this.SDB_RetrieveAllGroupsForUserCompletedEvent += value; }
+            remove { this.SDB_RetrieveAllGroupsForUserCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SDB_RetrieveAllParentGroupsForGroupCompletedEventHandler SDB_RetrieveAllParentGroupsForGroupCompleted {
             // The handler list is read when the completion is raised. A handler added after that
             // point will not see the result already being delivered.
-            add { this.bi += value; }
-            remove { this.bi -= value; }
+            add { this.SDB_RetrieveAllParentGroupsForGroupCompletedEvent += value; }
+            remove { this.SDB_RetrieveAllParentGroupsForGroupCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SDB_RetrieveAllUsersCompletedEventHandler SDB_RetrieveAllUsersCompleted {
-            add { this.bj += value; }
-            remove { this.bj -= value; }
+            add { this.SDB_RetrieveAllUsersCompletedEvent += value; }
+            remove { this.SDB_RetrieveAllUsersCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SDB_RetrieveUserGroupNameFromUserGroupIDCompletedEventHandler SDB_RetrieveUserGroupNameFromUserGroupIDCompleted {
-            add { this.bk += value; }
-            remove { this.bk -= value; }
+            add { this.SDB_RetrieveUserGroupNameFromUserGroupIDCompletedEvent += value; }
+            remove { this.SDB_RetrieveUserGroupNameFromUserGroupIDCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SDB_RetrieveUserGroupIDFromUserGroupNameCompletedEventHandler SDB_RetrieveUserGroupIDFromUserGroupNameCompleted {
             // Write each new event's accessors so they change only that event's own backing field.
-            add { this.bl += value; }
-            remove { this.bl -= value; }
+            add { this.SDB_RetrieveUserGroupIDFromUserGroupNameCompletedEvent += value; }
+            remove { this.SDB_RetrieveUserGroupIDFromUserGroupNameCompletedEvent -= value; }
         }
     }
 }

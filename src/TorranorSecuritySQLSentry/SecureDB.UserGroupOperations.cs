@@ -26,14 +26,14 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         /// results, including any error, are silently dropped.
         /// </summary>
         private void OnSDB_CreateRolesOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.SDB_CreateRolesCompletedEvent != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by the base class, so
                 // the cast cannot fail for callbacks scheduled through InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The Results array keeps the same slot layout as the blocking call, with the
                 // error code in slot 0. The event-args type exposes it, and its accessors throw if
                 // Error is set or the call was cancelled.
-                this.ay(this, new SDB_CreateRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_CreateRolesCompletedEvent(this, new SDB_CreateRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -93,9 +93,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         /// the two, from another thread, can make this throw.
         /// </summary>
         private void OnSDB_AddUserGroupTemplateOperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.SDB_AddUserGroupTemplateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new SDB_AddUserGroupTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_AddUserGroupTemplateCompletedEvent(this, new SDB_AddUserGroupTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -136,9 +136,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_AddUserGroupOperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.SDB_AddUserGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new SDB_AddUserGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_AddUserGroupCompletedEvent(this, new SDB_AddUserGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -172,9 +172,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_RetrieveUserNameForAUserIDOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.SDB_RetrieveUserNameForAUserIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new SDB_RetrieveUserNameForAUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_RetrieveUserNameForAUserIDCompletedEvent(this, new SDB_RetrieveUserNameForAUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -208,9 +208,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_RetrieveUserIDForAUserNameOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.SDB_RetrieveUserIDForAUserNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new SDB_RetrieveUserIDForAUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_RetrieveUserIDForAUserNameCompletedEvent(this, new SDB_RetrieveUserIDForAUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -244,9 +244,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_RetrieveUserDataForAUserNameOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.SDB_RetrieveUserDataForAUserNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new SDB_RetrieveUserDataForAUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_RetrieveUserDataForAUserNameCompletedEvent(this, new SDB_RetrieveUserDataForAUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,9 +281,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_RetrieveGroupForAUserNameOperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.SDB_RetrieveGroupForAUserNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new SDB_RetrieveGroupForAUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_RetrieveGroupForAUserNameCompletedEvent(this, new SDB_RetrieveGroupForAUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,9 +318,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_AddUserIDtoGroupOperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.SDB_AddUserIDtoGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new SDB_AddUserIDtoGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_AddUserIDtoGroupCompletedEvent(this, new SDB_AddUserIDtoGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -355,9 +355,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_RetrieveUserMembershipDetailsOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.SDB_RetrieveUserMembershipDetailsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new SDB_RetrieveUserMembershipDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_RetrieveUserMembershipDetailsCompletedEvent(this, new SDB_RetrieveUserMembershipDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -388,9 +388,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_RetrieveAllGroupsForUserOperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.SDB_RetrieveAllGroupsForUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new SDB_RetrieveAllGroupsForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_RetrieveAllGroupsForUserCompletedEvent(this, new SDB_RetrieveAllGroupsForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -421,9 +421,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_RetrieveAllParentGroupsForGroupOperationCompleted(object arg) {
-            if ((this.bi != null)) {
+            if ((this.SDB_RetrieveAllParentGroupsForGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new SDB_RetrieveAllParentGroupsForGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_RetrieveAllParentGroupsForGroupCompletedEvent(this, new SDB_RetrieveAllParentGroupsForGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -454,9 +454,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_RetrieveAllUsersOperationCompleted(object arg) {
-            if ((this.bj != null)) {
+            if ((this.SDB_RetrieveAllUsersCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new SDB_RetrieveAllUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_RetrieveAllUsersCompletedEvent(this, new SDB_RetrieveAllUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -499,9 +499,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_RetrieveUserGroupNameFromUserGroupIDOperationCompleted(object arg) {
-            if ((this.bk != null)) {
+            if ((this.SDB_RetrieveUserGroupNameFromUserGroupIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new SDB_RetrieveUserGroupNameFromUserGroupIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_RetrieveUserGroupNameFromUserGroupIDCompletedEvent(this, new SDB_RetrieveUserGroupNameFromUserGroupIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -538,9 +538,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_RetrieveUserGroupIDFromUserGroupNameOperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.SDB_RetrieveUserGroupIDFromUserGroupNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new SDB_RetrieveUserGroupIDFromUserGroupNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_RetrieveUserGroupIDFromUserGroupNameCompletedEvent(this, new SDB_RetrieveUserGroupIDFromUserGroupNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

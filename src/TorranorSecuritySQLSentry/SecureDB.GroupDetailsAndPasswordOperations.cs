@@ -229,9 +229,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_UpdateMultipleExistingGroupDetailsOperationCompleted(object arg) {
-            if ((this.ao != null)) {
+            if ((this.SDB_UpdateMultipleExistingGroupDetailsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new SDB_UpdateMultipleExistingGroupDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_UpdateMultipleExistingGroupDetailsCompletedEvent(this, new SDB_UpdateMultipleExistingGroupDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,9 +260,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_ImportNewGroupDetailsOperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.SDB_ImportNewGroupDetailsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new SDB_ImportNewGroupDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_ImportNewGroupDetailsCompletedEvent(this, new SDB_ImportNewGroupDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -302,9 +302,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_UpdateApplicationsOperationCompleted(object arg) {
-            if ((this.aq != null)) {
+            if ((this.SDB_UpdateApplicationsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new SDB_UpdateApplicationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_UpdateApplicationsCompletedEvent(this, new SDB_UpdateApplicationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -335,9 +335,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_UpdateRolesOperationCompleted(object arg) {
-            if ((this.ar != null)) {
+            if ((this.SDB_UpdateRolesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new SDB_UpdateRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_UpdateRolesCompletedEvent(this, new SDB_UpdateRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -383,9 +383,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_CreateGeneratedGroupOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.SDB_CreateGeneratedGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new SDB_CreateGeneratedGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_CreateGeneratedGroupCompletedEvent(this, new SDB_CreateGeneratedGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -428,9 +428,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_FindGroupsByNameOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.SDB_FindGroupsByNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new SDB_FindGroupsByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_FindGroupsByNameCompletedEvent(this, new SDB_FindGroupsByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -458,9 +458,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_ResetPasswordDaysOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.SDB_ResetPasswordDaysCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new SDB_ResetPasswordDaysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_ResetPasswordDaysCompletedEvent(this, new SDB_ResetPasswordDaysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -487,9 +487,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_ResetPasswordFirstLogInOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.SDB_ResetPasswordFirstLogInCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new SDB_ResetPasswordFirstLogInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_ResetPasswordFirstLogInCompletedEvent(this, new SDB_ResetPasswordFirstLogInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -519,9 +519,9 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
         }
         
         private void OnSDB_ResetPasswordRequiredOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.SDB_ResetPasswordRequiredCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new SDB_ResetPasswordRequiredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SDB_ResetPasswordRequiredCompletedEvent(this, new SDB_ResetPasswordRequiredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

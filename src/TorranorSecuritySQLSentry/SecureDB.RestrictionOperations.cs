@@ -9,51 +9,51 @@ namespace ZalsaTia.TorranorSecuritySQLSentry {
     
     public partial class SecureDB : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private SDB_UpdateMultipleExistingGroupDetailsCompletedEventHandler ao;
+        private SDB_UpdateMultipleExistingGroupDetailsCompletedEventHandler SDB_UpdateMultipleExistingGroupDetailsCompletedEvent;
         
-        private SDB_ImportNewGroupDetailsCompletedEventHandler ap;
+        private SDB_ImportNewGroupDetailsCompletedEventHandler SDB_ImportNewGroupDetailsCompletedEvent;
         
-        private SDB_UpdateApplicationsCompletedEventHandler aq;
+        private SDB_UpdateApplicationsCompletedEventHandler SDB_UpdateApplicationsCompletedEvent;
         
-        private SDB_UpdateRolesCompletedEventHandler ar;
+        private SDB_UpdateRolesCompletedEventHandler SDB_UpdateRolesCompletedEvent;
         
-        private SDB_CreateGeneratedGroupCompletedEventHandler at;
+        private SDB_CreateGeneratedGroupCompletedEventHandler SDB_CreateGeneratedGroupCompletedEvent;
         
-        private SDB_FindGroupsByNameCompletedEventHandler au;
+        private SDB_FindGroupsByNameCompletedEventHandler SDB_FindGroupsByNameCompletedEvent;
         
-        private SDB_ResetPasswordDaysCompletedEventHandler av;
+        private SDB_ResetPasswordDaysCompletedEventHandler SDB_ResetPasswordDaysCompletedEvent;
         
-        private SDB_ResetPasswordFirstLogInCompletedEventHandler aw;
+        private SDB_ResetPasswordFirstLogInCompletedEventHandler SDB_ResetPasswordFirstLogInCompletedEvent;
         
-        private SDB_ResetPasswordRequiredCompletedEventHandler ax;
+        private SDB_ResetPasswordRequiredCompletedEventHandler SDB_ResetPasswordRequiredCompletedEvent;
         
-        private SDB_CreateRolesCompletedEventHandler ay;
+        private SDB_CreateRolesCompletedEventHandler SDB_CreateRolesCompletedEvent;
         
-        private SDB_AddUserGroupTemplateCompletedEventHandler az;
+        private SDB_AddUserGroupTemplateCompletedEventHandler SDB_AddUserGroupTemplateCompletedEvent;
         
-        private SDB_AddUserGroupCompletedEventHandler ba;
+        private SDB_AddUserGroupCompletedEventHandler SDB_AddUserGroupCompletedEvent;
         
-        private SDB_RetrieveUserNameForAUserIDCompletedEventHandler bb;
+        private SDB_RetrieveUserNameForAUserIDCompletedEventHandler SDB_RetrieveUserNameForAUserIDCompletedEvent;
         
-        private SDB_RetrieveUserIDForAUserNameCompletedEventHandler bc;
+        private SDB_RetrieveUserIDForAUserNameCompletedEventHandler SDB_RetrieveUserIDForAUserNameCompletedEvent;
         
-        private SDB_RetrieveUserDataForAUserNameCompletedEventHandler bd;
+        private SDB_RetrieveUserDataForAUserNameCompletedEventHandler SDB_RetrieveUserDataForAUserNameCompletedEvent;
         
-        private SDB_RetrieveGroupForAUserNameCompletedEventHandler be;
+        private SDB_RetrieveGroupForAUserNameCompletedEventHandler SDB_RetrieveGroupForAUserNameCompletedEvent;
         
-        private SDB_AddUserIDtoGroupCompletedEventHandler bf;
+        private SDB_AddUserIDtoGroupCompletedEventHandler SDB_AddUserIDtoGroupCompletedEvent;
         
-        private SDB_RetrieveUserMembershipDetailsCompletedEventHandler bg;
+        private SDB_RetrieveUserMembershipDetailsCompletedEventHandler SDB_RetrieveUserMembershipDetailsCompletedEvent;
         
-        private SDB_RetrieveAllGroupsForUserCompletedEventHandler bh;
+        private SDB_RetrieveAllGroupsForUserCompletedEventHandler SDB_RetrieveAllGroupsForUserCompletedEvent;
         
-        private SDB_RetrieveAllParentGroupsForGroupCompletedEventHandler bi;
+        private SDB_RetrieveAllParentGroupsForGroupCompletedEventHandler SDB_RetrieveAllParentGroupsForGroupCompletedEvent;
         
-        private SDB_RetrieveAllUsersCompletedEventHandler bj;
+        private SDB_RetrieveAllUsersCompletedEventHandler SDB_RetrieveAllUsersCompletedEvent;
         
-        private SDB_RetrieveUserGroupNameFromUserGroupIDCompletedEventHandler bk;
+        private SDB_RetrieveUserGroupNameFromUserGroupIDCompletedEventHandler SDB_RetrieveUserGroupNameFromUserGroupIDCompletedEvent;
         
-        private SDB_RetrieveUserGroupIDFromUserGroupNameCompletedEventHandler bl;
+        private SDB_RetrieveUserGroupIDFromUserGroupNameCompletedEventHandler SDB_RetrieveUserGroupIDFromUserGroupNameCompletedEvent;
         
         /// <remarks/>
         public event SDB_RemoveApplicationFromUserCompletedEventHandler SDB_RemoveApplicationFromUserCompleted;
