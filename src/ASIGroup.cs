@@ -25,7 +25,7 @@ namespace ZalsaTia
         /// Service error code for a group or template name already in use; used to give a specific
         /// message when adding.
         /// </summary>
-        private const long ERRORGROUPALREADYEXISTS = 70044;
+        internal const long ERRORGROUPALREADYEXISTS = 70044;
         
         internal Guid intGroupID;
         internal Guid intParentGroupID;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 
+using SecuritySQLSentryCommon;
 using SecuritySQLSentryCommon.Templates;
 using DocArchive_Common;
 using ZalsaTia.TorranorSecuritySQLSentry;
@@ -40,7 +41,7 @@ namespace ZalsaTia
             foreach (TemplateRole lvRole in argApplication.Roles)
             {
                 lvElementsOfArray = lvElementsOfArray + lvRole.Name;
-                lvElementsOfArray = lvElementsOfArray + Convert.ToChar('|');
+                lvElementsOfArray = lvElementsOfArray + '|';
             }
             if (!string.IsNullOrEmpty(lvElementsOfArray))
             {
@@ -58,7 +59,7 @@ namespace ZalsaTia
                 foreach (TemplateRestriction lvRestriction in argApplication.Restrictions)
                 {
                     lvElementsOfArray = lvElementsOfArray + lvRestriction.Name;
-                    lvElementsOfArray = lvElementsOfArray + Convert.ToChar('|');
+                    lvElementsOfArray = lvElementsOfArray + '|';
                 }
                 if (!string.IsNullOrEmpty(lvElementsOfArray))
                 {
@@ -85,7 +86,7 @@ namespace ZalsaTia
         /// </summary>
         public static Torranor_Errors ASIAddGroupsFromTemplate(ASIGroup argTargetGroup,  TemplateGroup argTemplate, string argEntityValues)
         {
-            Torranor_Errors lvErrors = new Torranor_Errors(70000);
+            Torranor_Errors lvErrors = new Torranor_Errors(Constants.ERRORALLOK);
 
 
             string lvTGroupName = argTemplate.Name.Value;
@@ -97,7 +98,7 @@ namespace ZalsaTia
             // built with the returned name.
             lvErrors = lvTGroup.AddTemplateGroupToGroup(ref lvTGroupName, argTemplate.Description.Value, argTemplate.GroupId, argEntityValues, out lvNewGroupId);
 
-            if (lvErrors.ErrorCode == 70000)
+            if (lvErrors.ErrorCode == Constants.ERRORALLOK)
             {
                 // This instance is parent to the subgroups created in the recursive calls below.
                 ASIGroup lvGroup = new ASIGroup(lvNewGroupId, lvTGroupName);
@@ -105,13 +106,13 @@ namespace ZalsaTia
                 try
                 {
 
-                    if (lvErrors.ErrorCode == 70000)
+                    if (lvErrors.ErrorCode == Constants.ERRORALLOK)
                     {
                         foreach (TemplateApplication lvApplication in argTemplate.Applications)
                         {
                             lvErrors = ASITemplate.AddAssetsFromTemplateToGroup(lvApplication, lvGroup);
 
-                            if (lvErrors.ErrorCode != 70000) break;
+                            if (lvErrors.ErrorCode != Constants.ERRORALLOK) break;
                         }
                     }
 
@@ -120,7 +121,7 @@ namespace ZalsaTia
                     foreach (TemplateGroup lvSubTemplate in argTemplate.SubGroups)
                     {
                         lvErrors = ASITemplate.ASIAddGroupsFromTemplate(lvGroup, lvSubTemplate, "");
-                        if (lvErrors.ErrorCode != 70000) break;
+                        if (lvErrors.ErrorCode != Constants.ERRORALLOK) break;
                     }
                 }
                 catch (InvalidTemplateException e)
@@ -154,9 +155,9 @@ namespace ZalsaTia
 
             lvTorranorSecuritySQLSentryErrorCode = lvSecurityDB.SDB_CreateGeneratedGroup(argTemplateGroupId, lvApplicationName, argParentGuid, argNewGroupName, argNewGroupDescription, argEntityValues, argGroupRestictionData, argNewGroupId);
 
-            if (lvTorranorSecuritySQLSentryErrorCode.ErrorCode != 70000)
+            if (lvTorranorSecuritySQLSentryErrorCode.ErrorCode != Constants.ERRORALLOK)
             {
-                if (lvTorranorSecuritySQLSentryErrorCode.ErrorCode == 70044)
+                if (lvTorranorSecuritySQLSentryErrorCode.ErrorCode == ASIGroup.ERRORGROUPALREADYEXISTS)
                 {
                     lvTorranorSecuritySQLSentryErrorCode.ErrorMessage = string.Format("Group {0} already exists", argNewGroupName);
                 }
@@ -179,7 +180,7 @@ namespace ZalsaTia
         /// <param name="argList">The List of TemplateValue objects.</param>
         public static Torranor_Errors GetRequiredDataEntryFromTemplate(TemplateGroup argTemplate, List<TemplateValue> argList)
         {
-            Torranor_Errors lvErrors = new Torranor_Errors(70000);
+            Torranor_Errors lvErrors = new Torranor_Errors(Constants.ERRORALLOK);
 
             if (argTemplate.Name.RequiresDataEntry)
             {
@@ -216,7 +217,7 @@ namespace ZalsaTia
         /// <param name="argValues">The list of Strings containing the values.</param>
         public static Torranor_Errors FillTemplateWithValues(TemplateGroup argTemplate, List<string> argValues)
         {
-            Torranor_Errors lvErrors = new Torranor_Errors(70000);
+            Torranor_Errors lvErrors = new Torranor_Errors(Constants.ERRORALLOK);
 
             try
             {
@@ -244,7 +245,7 @@ namespace ZalsaTia
                     lvErrors = FillTemplateWithValues(lvChild, argValues);
                     // Stops at the first child that fails, and the values it has already consumed
                     // stay removed.
-                    if (lvErrors.ErrorCode != 70000) break;
+                    if (lvErrors.ErrorCode != Constants.ERRORALLOK) break;
                 }
             }
             catch (Exception e)
@@ -265,7 +266,7 @@ namespace ZalsaTia
         /// <param name="argTemplate">The template to save.</param>
         public static Torranor_Errors SaveGroupAsTemplate(ASIGroup argTargetGroup, TemplateGroup argTemplate)
         {
-            Torranor_Errors lvErrors = new Torranor_Errors(70000);
+            Torranor_Errors lvErrors = new Torranor_Errors(Constants.ERRORALLOK);
 
             argTemplate.Applications = new List<TemplateApplication>();
 
@@ -280,7 +281,7 @@ namespace ZalsaTia
             Torranor_Errors lvErrorCode = ASIGroup.ASIApplicationsForGroup(argTargetGroup.GroupID, out lvApplicationDetailsArray);
             lvErrors = lvErrorCode;
 
-            if (lvErrorCode.ErrorCode == 70000)
+            if (lvErrorCode.ErrorCode == Constants.ERRORALLOK)
             {
                 foreach (ApplicationDetails details in lvApplicationDetailsArray)
                 {
@@ -288,7 +289,7 @@ namespace ZalsaTia
                     // Roles and restrictions are looked up by group name, while applications and
                     // data are looked up by group ID.
                     lvErrorCode = ASIGroup.ASIRolesForGroup(argTargetGroup.GroupName, out lvRolesArray, details.ApplicationName);
-                    if (lvErrorCode.ErrorCode == 70000)
+                    if (lvErrorCode.ErrorCode == Constants.ERRORALLOK)
                     {
                         string[] lvStringSeparators = new string[] { "|" };
                         // An empty role string gives no role.
@@ -304,7 +305,7 @@ namespace ZalsaTia
                     if (details.ApplicationName.ToLower().Equals("torranorDA".ToLower()))
                     {
                         lvErrorCode = ASIGroup.ASIRestrictionsForGroup(argTargetGroup.GroupName, out lvRestrictionsArray, details.ApplicationName);
-                        if (lvErrorCode.ErrorCode == 70000)
+                        if (lvErrorCode.ErrorCode == Constants.ERRORALLOK)
                         {
                             string[] lvStringSeparators = new string[] { "|" };
                             string[] lvResult = lvRestrictionsArray.Split(lvStringSeparators, StringSplitOptions.None);
@@ -319,7 +320,7 @@ namespace ZalsaTia
                     {
                         AdditionalObjectData[] lvDataDetails;
                         lvErrorCode = ASIGroup.GroupHasData(details.ApplicationName, argTargetGroup.GroupID, out lvDataDetails);
-                        if (lvErrorCode.ErrorCode == 70000)
+                        if (lvErrorCode.ErrorCode == Constants.ERRORALLOK)
                         {
                             // Only the first data entry is kept as a restriction, and this assumes
                             // the array has at least one element when the call succeeds.

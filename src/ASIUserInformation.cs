@@ -46,7 +46,7 @@ namespace ZalsaTia
         /// </summary>
         public Torranor_Errors PopulateUsersFromDB(string argApplicationName)
         {
-            Torranor_Errors lvErrors = new Torranor_Errors(70000);
+            Torranor_Errors lvErrors = new Torranor_Errors(SecuritySQLSentryCommon.Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.Torranor_Errors lvTorranorSecuritySQLSentryErrorCode;
             UserDetails[] lvUserDetails;
@@ -55,9 +55,8 @@ namespace ZalsaTia
 
             lvTorranorSecuritySQLSentryErrorCode = lvSecurityDB.SDB_RetrieveAllUsers(UserSearchType.AllUsers, out lvUserDetails);
 
-            // 70000 is the success code throughout this library; on any other code Users stays as
-            // it was and the service's code and message are returned as they are.
-            if (lvTorranorSecuritySQLSentryErrorCode.ErrorCode == 70000)
+            // On any code other than success, Users stays as it was and the service's code and message are returned as they are.
+            if (lvTorranorSecuritySQLSentryErrorCode.ErrorCode == SecuritySQLSentryCommon.Constants.ERRORALLOK)
             {
                 foreach (UserDetails lvUser in lvUserDetails)
                 {
@@ -89,18 +88,16 @@ namespace ZalsaTia
                 var stream = new MemoryStream();
 
                 var utf8 = new UTF8Encoding();
-                var sw = new XmlTextWriter(stream, new UTF8Encoding(false));
+                var lvWriter = new XmlTextWriter(stream, new UTF8Encoding(false));
 
-                var xsx = new XmlSerializer(typeof(T));
+                var lvSerializer = new XmlSerializer(typeof(T));
 
-                var xsn = new XmlSerializerNamespaces();
-                xsn.Add("", "");
+                var lvNamespaces = new XmlSerializerNamespaces();
+                lvNamespaces.Add("", "");
 
-                xsx.Serialize(sw, obj, xsn);
+                lvSerializer.Serialize(lvWriter, obj, lvNamespaces);
 
                 // The stream is read back only after Serialize has returned.
-                stream = sw.BaseStream as MemoryStream;
-
                 return utf8.GetString(stream.ToArray());
             }
             catch (Exception)
@@ -114,25 +111,21 @@ namespace ZalsaTia
         /// </summary>
         public static T From<T>(string argXml) where T : class, new()
         {
-            T result = new T();
-
             Encoding encoding = new UTF8Encoding();
 
             byte[] lvBytes = encoding.GetBytes(argXml);
-            MemoryStream ms = new MemoryStream();
-            ms.Write(lvBytes, 0, lvBytes.Length);
-            ms.Position = 0;
+            MemoryStream lvStream = new MemoryStream();
+            lvStream.Write(lvBytes, 0, lvBytes.Length);
+            lvStream.Position = 0;
 
-            XmlTextReader sr = new XmlTextReader(ms);
+            XmlTextReader lvReader = new XmlTextReader(lvStream);
             // With no resolver set, external entities and DTD references in the input are not
             // fetched.
-            sr.XmlResolver = null;
+            lvReader.XmlResolver = null;
 
-            XmlSerializer xs = new XmlSerializer(typeof(T));
+            XmlSerializer lvSerializer = new XmlSerializer(typeof(T));
 
-            result = (T)xs.Deserialize(sr);
-
-            return result;
+            return (T)lvSerializer.Deserialize(lvReader);
         }
 
         /// <summary>
@@ -143,13 +136,13 @@ namespace ZalsaTia
         {
             Trace.WriteLine("AddRolesForToken ");
 
-            Torranor_Errors lvErrors = new Torranor_Errors(70000);
+            Torranor_Errors lvErrors = new Torranor_Errors(SecuritySQLSentryCommon.Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.Torranor_Errors lvTorranorSecuritySQLSentryErrorCode;
 
             TorranorSecuritySQLSentry.SecureDB lvSecurityDB = new TorranorSecuritySQLSentry.SecureDB();
             string lvEncryptedInputString;
-            string lvEncryptedReturnString;
+            string lvReturnString;
 
             string lvList = ToXML<List<SecuritySQLSentryCommon.TokenRecord>>(argTokenList);
             Trace.WriteLine("lvList " + lvList);
@@ -161,7 +154,7 @@ namespace ZalsaTia
             // Command layout is name, 1, payload, timestamp, encrypted with the configured key.
             lvEncryptedInputString = SecuritySQLSentryCommon.Secure.EncryptString(string.Format("{0},1,{1},{2}", "ADDTOKENINFORMATION", lvList, SecuritySQLSentryCommon.Secure.MakeTimeStamp()), ConfigSettings.GetTheEncString());
 
-            lvTorranorSecuritySQLSentryErrorCode = lvSecurityDB.SDB_SecurityRoutine(lvEncryptedInputString, out lvEncryptedReturnString);
+            lvTorranorSecuritySQLSentryErrorCode = lvSecurityDB.SDB_SecurityRoutine(lvEncryptedInputString, out lvReturnString);
 
             Trace.WriteLine("lvTorranorSecuritySQLSentryErrorCode.ErrorCode " + lvTorranorSecuritySQLSentryErrorCode.ToString());
 
@@ -176,17 +169,17 @@ namespace ZalsaTia
         /// </summary>
         public static Torranor_Errors DeleteToken(string argTokenId)
         {
-            Torranor_Errors lvErrors = new Torranor_Errors(70000);
+            Torranor_Errors lvErrors = new Torranor_Errors(SecuritySQLSentryCommon.Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.Torranor_Errors lvTorranorSecuritySQLSentryErrorCode;
 
             TorranorSecuritySQLSentry.SecureDB lvSecurityDB = new TorranorSecuritySQLSentry.SecureDB();
             string lvEncryptedInputString;
-            string lvEncryptedReturnString;
+            string lvReturnString;
 
             lvEncryptedInputString = SecuritySQLSentryCommon.Secure.EncryptString(string.Format("{0},1,{1},{2}", "DELETETOKENINFORMATION", argTokenId, SecuritySQLSentryCommon.Secure.MakeTimeStamp()), ConfigSettings.GetTheEncString());
 
-            lvTorranorSecuritySQLSentryErrorCode = lvSecurityDB.SDB_SecurityRoutine(lvEncryptedInputString, out lvEncryptedReturnString);
+            lvTorranorSecuritySQLSentryErrorCode = lvSecurityDB.SDB_SecurityRoutine(lvEncryptedInputString, out lvReturnString);
 
             lvErrors.ErrorCode = lvTorranorSecuritySQLSentryErrorCode.ErrorCode;
             lvErrors.ErrorMessage = lvTorranorSecuritySQLSentryErrorCode.ErrorMessage;
@@ -199,17 +192,17 @@ namespace ZalsaTia
         /// </summary>
         public static Torranor_Errors UpdateToken(string argTokenId)
         {
-            Torranor_Errors lvErrors = new Torranor_Errors(70000);
+            Torranor_Errors lvErrors = new Torranor_Errors(SecuritySQLSentryCommon.Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.Torranor_Errors lvTorranorSecuritySQLSentryErrorCode;
 
             TorranorSecuritySQLSentry.SecureDB lvSecurityDB = new TorranorSecuritySQLSentry.SecureDB();
             string lvEncryptedInputString;
-            string lvEncryptedReturnString;
+            string lvReturnString;
 
             lvEncryptedInputString = SecuritySQLSentryCommon.Secure.EncryptString(string.Format("{0},1,{1},{2}", "UPDATETOKENINFORMATION", argTokenId, SecuritySQLSentryCommon.Secure.MakeTimeStamp()), ConfigSettings.GetTheEncString());
 
-            lvTorranorSecuritySQLSentryErrorCode = lvSecurityDB.SDB_SecurityRoutine(lvEncryptedInputString, out lvEncryptedReturnString);
+            lvTorranorSecuritySQLSentryErrorCode = lvSecurityDB.SDB_SecurityRoutine(lvEncryptedInputString, out lvReturnString);
 
             lvErrors.ErrorCode = lvTorranorSecuritySQLSentryErrorCode.ErrorCode;
             lvErrors.ErrorMessage = lvTorranorSecuritySQLSentryErrorCode.ErrorMessage;
@@ -223,13 +216,13 @@ namespace ZalsaTia
         /// </summary>
         public static Torranor_Errors RetrieveToken(ref SecuritySQLSentryCommon.TokenRecord argTokenRecord)
         {
-            Torranor_Errors lvErrors = new Torranor_Errors(70000);
+            Torranor_Errors lvErrors = new Torranor_Errors(SecuritySQLSentryCommon.Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.Torranor_Errors lvTorranorSecuritySQLSentryErrorCode;
 
             TorranorSecuritySQLSentry.SecureDB lvSecurityDB = new TorranorSecuritySQLSentry.SecureDB();
             string lvEncryptedInputString;
-            string lvEncryptedReturnString;
+            string lvReturnString;
 
             string lvList = ToXML<SecuritySQLSentryCommon.TokenRecord>(argTokenRecord);
 
@@ -237,14 +230,14 @@ namespace ZalsaTia
 
             lvEncryptedInputString = SecuritySQLSentryCommon.Secure.EncryptString(string.Format("{0},1,{1},{2}", "RETRIEVETOKENINFORMATION", lvList, SecuritySQLSentryCommon.Secure.MakeTimeStamp()), ConfigSettings.GetTheEncString());
 
-            lvTorranorSecuritySQLSentryErrorCode = lvSecurityDB.SDB_SecurityRoutine(lvEncryptedInputString, out lvEncryptedReturnString);
+            lvTorranorSecuritySQLSentryErrorCode = lvSecurityDB.SDB_SecurityRoutine(lvEncryptedInputString, out lvReturnString);
 
-            if (lvTorranorSecuritySQLSentryErrorCode.ErrorCode == 70000)
+            if (lvTorranorSecuritySQLSentryErrorCode.ErrorCode == SecuritySQLSentryCommon.Constants.ERRORALLOK)
             {
                 // Reverses the '|' substitution made before sending, so that commas inside the
                 // returned XML are restored before parsing.
-                lvEncryptedReturnString = lvEncryptedReturnString.Replace('|', ',');
-                argTokenRecord = ASIUserInformation.From<SecuritySQLSentryCommon.TokenRecord>(lvEncryptedReturnString);
+                lvReturnString = lvReturnString.Replace('|', ',');
+                argTokenRecord = ASIUserInformation.From<SecuritySQLSentryCommon.TokenRecord>(lvReturnString);
 
             }
 
