@@ -39,7 +39,7 @@ namespace ZalsaTia
         public static Torranor_Errors ASICreateUser(string argUserName, string argPwd, string argEmail,
             string argPwdQues, string argPwdAns)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -57,7 +57,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASICreateUserFromAD(string argUserName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -75,7 +75,7 @@ namespace ZalsaTia
         public static Torranor_Errors ASICreateUser(string argUserName, string argPwd, string argEmail,
                 string argPwdQues, string argPwdAns, string argDetails, string argApplicationName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -102,7 +102,7 @@ namespace ZalsaTia
         /// </summary>
         public static Torranor_Errors ASIDeleteUser(string argUserName, string argApplicationName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -129,13 +129,13 @@ namespace ZalsaTia
        }
         public static Torranor_Errors ASIVerifyUser(string argUserName, string argPwd, string argPermission, out string argRoles, string argApplicationCode)
         {
-            System.Guid argToken = System.Guid.Empty;
-            return ASIVerifyUserEx(argUserName, argPwd, argPermission, argApplicationCode, out argRoles, out argToken);
+            System.Guid lvToken = System.Guid.Empty;
+            return ASIVerifyUserEx(argUserName, argPwd, argPermission, argApplicationCode, out argRoles, out lvToken);
         }
 
         public static Torranor_Errors ASIGetRolesForApplication(string argApplication, out string argRoles)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             argRoles = "";
 
@@ -171,7 +171,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIGetUserLogInfomation(string argUserName, out string argUserInfomation, string argApplicationCode)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -184,7 +184,7 @@ namespace ZalsaTia
                 errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out argUserInfomation);
                 e.ErrorCode = errorURL.ErrorCode;
                 e.ErrorMessage = errorURL.ErrorMessage + sqlServer.Url;
-                if (e.ErrorCode == 70000L)
+                if (e.ErrorCode == Constants.ERRORALLOK)
                 {
                     argUserInfomation = Secure.DecryptString(argUserInfomation, ConfigSettings.GetTheEncString());
                 }
@@ -209,7 +209,7 @@ namespace ZalsaTia
         {
             argUserInformation = "";
 
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted = string.Format("{0},1,{1},{2},{3},{4},{5}",
@@ -220,7 +220,7 @@ namespace ZalsaTia
             e.ErrorCode = errorURL.ErrorCode;
             e.ErrorMessage = errorURL.ErrorMessage + sqlServer.Url;
 
-            if (errorURL.ErrorCode == 70000L)
+            if (errorURL.ErrorCode == Constants.ERRORALLOK)
             {
                 unencrypted = string.Format("{0},1,{1},{2},{3}",
                 "GETDETAILS", TranslateCommasIn(argUserName), argApplicationCode, Secure.MakeTimeStamp());
@@ -235,7 +235,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIUserInformationUpdate(string argUserName, string argUserInformation, string argApplicationName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -259,7 +259,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIUserInformationRetrieve(string argUserName, out string argUserInformation, string argApplicationName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -283,7 +283,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIRolesForUser(string argUserName, out string argRoles, string argApplicationName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -304,7 +304,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors AISRolesForuserFromGroup(string argUserName, out string argRoles)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -323,7 +323,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIAllSecurityQuestions(out string argQues, string argApplicationName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -356,7 +356,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIUserIsInRoleForApplication(string argUsername, string argRole, string argApplication)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -375,7 +375,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIRestrictionsGetAll(out string argRestrictions)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             argRestrictions = "";
 
@@ -388,15 +388,15 @@ namespace ZalsaTia
 
             if (restricts != null)
             {
-                foreach (RestrictionDetails s in restricts)
+                foreach (RestrictionDetails lvRestriction in restricts)
                 {
                     if (argRestrictions.Length == 0)
                     {
-                        argRestrictions = s.RestrictName;
+                        argRestrictions = lvRestriction.RestrictName;
                     }
                     else
                     {
-                        argRestrictions = string.Format("{0}{1}{2}", argRestrictions, '|', s.RestrictName);
+                        argRestrictions = string.Format("{0}{1}{2}", argRestrictions, '|', lvRestriction.RestrictName);
                     }
                 }
             }
@@ -408,7 +408,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIRestrictionsGetAllWithCriteria(string argCriteria, out string argRestrictions)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             argRestrictions = "";
 
@@ -421,15 +421,15 @@ namespace ZalsaTia
 
             if (restricts != null)
             {
-                foreach (RestrictionDetails s in restricts)
+                foreach (RestrictionDetails lvRestriction in restricts)
                 {
                     if (argRestrictions.Length == 0)
                     {
-                        argRestrictions = s.RestrictName;
+                        argRestrictions = lvRestriction.RestrictName;
                     }
                     else
                     {
-                        argRestrictions = string.Format("{0}{1}{2}", argRestrictions, '|', s.RestrictName);
+                        argRestrictions = string.Format("{0}{1}{2}", argRestrictions, '|', lvRestriction.RestrictName);
                     }
                 }
             }
@@ -441,7 +441,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIRestrictionsForUser(string argUserName, out string argRestrictions, string argApplicationName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             argRestrictions = "";
 
@@ -456,15 +456,15 @@ namespace ZalsaTia
 
                 if (restricts != null)
                 {
-                    foreach (RestrictionDetails s in restricts)
+                    foreach (RestrictionDetails lvRestriction in restricts)
                     {
                         if (argRestrictions.Length == 0)
                         {
-                            argRestrictions = s.RestrictName;
+                            argRestrictions = lvRestriction.RestrictName;
                         }
                         else
                         {
-                            argRestrictions = string.Format("{0}{1}{2}", argRestrictions, '|', s.RestrictName);
+                            argRestrictions = string.Format("{0}{1}{2}", argRestrictions, '|', lvRestriction.RestrictName);
                         }
                     }
                 }
@@ -492,7 +492,7 @@ namespace ZalsaTia
         public static Torranor_Errors ASIRestrictionsForUserIncludeGroups(string argUserName, out string[] argRestrictions,
             string argApplicationName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -526,7 +526,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIChangeUserPassword(string argUserName, string argPwd, string argNewPwd, string argApplicationCode)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -543,7 +543,7 @@ namespace ZalsaTia
             e.ErrorCode = errorURL.ErrorCode;
             e.ErrorMessage = errorURL.ErrorMessage;
 
-            if ( e.ErrorCode == 70000L )
+            if ( e.ErrorCode == Constants.ERRORALLOK )
             {
                 Audit.AuditLineString(SecuritySQLSentryCommon.AuditMessages.Applications.SECURITY,
                     SecuritySQLSentryCommon.AuditMessages.TorranorSecurity.AUDIT_SECURITY_CHANGE_PASSWORD_SUCCESS,
@@ -569,7 +569,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIResetPasswordRequired(string argUserName, string argApplicationCode, out bool argChangePassword)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -581,7 +581,7 @@ namespace ZalsaTia
             e.ErrorCode = errorURL.ErrorCode;
             e.ErrorMessage = errorURL.ErrorMessage;
 
-            if ( e.ErrorCode == 70000L )
+            if ( e.ErrorCode == Constants.ERRORALLOK )
             {
                 argChangePassword = System.Convert.ToBoolean(unencrypted);
             }
@@ -593,7 +593,7 @@ namespace ZalsaTia
         }
         public static Torranor_Errors ASIGetSecurityQuestion(string argUserName, out string argSecurityQuestion, string argApplication)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -609,7 +609,7 @@ namespace ZalsaTia
             e.ErrorCode = errorURL.ErrorCode;
             e.ErrorMessage = errorURL.ErrorMessage;
 
-            if (e.ErrorCode == 70000L)
+            if (e.ErrorCode == Constants.ERRORALLOK)
             {
                 Audit.AuditLineString(SecuritySQLSentryCommon.AuditMessages.Applications.SECURITY,
                     SecuritySQLSentryCommon.AuditMessages.TorranorSecurity.AUDIT_SECURITY_GET_QUESTION_SUCCESS,
@@ -638,7 +638,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIGetEmail(string argUserName, out string argEmail)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -651,7 +651,7 @@ namespace ZalsaTia
             e.ErrorCode = errorURL.ErrorCode;
             e.ErrorMessage = errorURL.ErrorMessage;
 
-            if (e.ErrorCode == 70000L)
+            if (e.ErrorCode == Constants.ERRORALLOK)
             {
                 Audit.AuditLineString(SecuritySQLSentryCommon.AuditMessages.Applications.SECURITY,
                     SecuritySQLSentryCommon.AuditMessages.TorranorSecurity.AUDIT_SECURITY_GET_EMAIL_SUCCESS,
@@ -673,7 +673,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIUpdateEmail(string argUserName, string argEmail)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -686,7 +686,7 @@ namespace ZalsaTia
             e.ErrorCode = errorURL.ErrorCode;
             e.ErrorMessage = errorURL.ErrorMessage;
 
-            if (e.ErrorCode == 70000L)
+            if (e.ErrorCode == Constants.ERRORALLOK)
             {
                 Audit.AuditLineString(SecuritySQLSentryCommon.AuditMessages.Applications.SECURITY,
                     SecuritySQLSentryCommon.AuditMessages.TorranorSecurity.AUDIT_SECURITY_UPDATE_EMAIL_SUCCESS,
@@ -708,7 +708,7 @@ namespace ZalsaTia
         public static Torranor_Errors ASIResetUserPassword(string argUserName, string argPwdAns,
             string argApplicationName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -724,7 +724,7 @@ namespace ZalsaTia
             e.ErrorCode = errorURL.ErrorCode;
             e.ErrorMessage = errorURL.ErrorMessage;
 
-            if (e.ErrorCode == 70000L)
+            if (e.ErrorCode == Constants.ERRORALLOK)
             {
                 Audit.AuditLineString(SecuritySQLSentryCommon.AuditMessages.Applications.SECURITY,
                     SecuritySQLSentryCommon.AuditMessages.TorranorSecurity.AUDIT_SECURITY_RESET_PASSWORD_SUCCESS,
@@ -754,24 +754,24 @@ namespace ZalsaTia
             argInList = 0;
             argAccessGiven = 0;
 
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             string unencrypted;
-            string[] sa = null;
+            string[] lvReplyFields = null;
 
-            string encrypted = string.Format("{0},1,{1},{2},{3},{4}",
+            string lvRequest = string.Format("{0},1,{1},{2},{3},{4}",
                 "ROLEORPERM", TranslateCommasIn(argUserName), argPermission,
                 argApplicationName, Secure.MakeTimeStamp());
-            string sc = Secure.EncryptString(encrypted, ConfigSettings.GetTheEncString());
-            errorURL = sqlServer.SDB_SecurityRoutine(sc, out unencrypted);
+            string encrypted = Secure.EncryptString(lvRequest, ConfigSettings.GetTheEncString());
+            errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out unencrypted);
             if (unencrypted.Length > 0)
             {
-                sa = unencrypted.Split('|');
-                argInList = Convert.ToInt32(sa[0]);
-                argAccessGiven = Convert.ToInt32(sa[1]);
+                lvReplyFields = unencrypted.Split('|');
+                argInList = Convert.ToInt32(lvReplyFields[0]);
+                argAccessGiven = Convert.ToInt32(lvReplyFields[1]);
 
             }
 
@@ -802,7 +802,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIUserHasRestriction(string argUserName, string argRestrict, string argApplicationName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -826,7 +826,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors UserHasData(string argApplicationName, System.Guid argUserID, out AdditionalObjectData[] argData)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -839,7 +839,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIUserIsFromActiveDirectory(string argUsername, out System.Guid argUserId)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -852,7 +852,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIMoveUserToGroup(string argUserName, string argNewGroupName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -865,7 +865,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIUnlockUser(string argUserName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -878,7 +878,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIGetRestrictionsVisbleToUser(string argUserName, string argCriteria, out RestrictionDetails[] argRestrictions)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -907,10 +907,8 @@ namespace ZalsaTia
         /// </summary>
         public ASIUser(System.Guid argUserID, string argUserName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
-
-            e = GetUserDataUsingUserName(out intUserData, argUserName);
-            if (e.ErrorCode != 70000L)
+            Torranor_Errors e = GetUserDataUsingUserName(out intUserData, argUserName);
+            if (e.ErrorCode != Constants.ERRORALLOK)
             {
                 throw new Exception("Cannot find UserData for UserName " + argUserName);
             }
@@ -927,10 +925,8 @@ namespace ZalsaTia
         /// </summary>
         public ASIUser(string argUserName, string argApplicationName, System.Guid argUserID)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
-
-            e = GetUserDataUsingUserName(out intUserData, argUserName, argApplicationName);
-            if (e.ErrorCode != 70000L)
+            Torranor_Errors e = GetUserDataUsingUserName(out intUserData, argUserName, argApplicationName);
+            if (e.ErrorCode != Constants.ERRORALLOK)
             {
                 throw new Exception("Cannot find UserData for UserName " + argUserName);
             }
@@ -949,16 +945,14 @@ namespace ZalsaTia
         /// </summary>
         public ASIUser(string argUserName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
-
-            e = GetUserIDUsingUserName(out intUserID, argUserName);
-            if (e.ErrorCode != 70000L)
+            Torranor_Errors e = GetUserIDUsingUserName(out intUserID, argUserName);
+            if (e.ErrorCode != Constants.ERRORALLOK)
             {
                 throw new Exception("Cannot find UserID for UserName " + argUserName);
             }
 
             e = GetUserDataUsingUserName(out intUserData, argUserName);
-            if (e.ErrorCode != 70000L)
+            if (e.ErrorCode != Constants.ERRORALLOK)
             {
                 throw new Exception("Cannot find UserData for UserName " + argUserName);
             }
@@ -975,16 +969,14 @@ namespace ZalsaTia
         /// </summary>
         public ASIUser(string argUserName, string argApplicationCode)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
-
-            e = GetUserIDUsingUserName(out intUserID, argUserName, argApplicationCode);
-            if (e.ErrorCode != 70000L)
+            Torranor_Errors e = GetUserIDUsingUserName(out intUserID, argUserName, argApplicationCode);
+            if (e.ErrorCode != Constants.ERRORALLOK)
             {
                 throw new Exception("Cannot find UserID for UserName " + argUserName);
             }
 
             e = GetUserDataUsingUserName(out intUserData, argUserName, argApplicationCode);
-            if (e.ErrorCode != 70000L)
+            if (e.ErrorCode != Constants.ERRORALLOK)
             {
                 throw new Exception("Cannot find UserData for UserName " + argUserName);
             }
@@ -997,7 +989,7 @@ namespace ZalsaTia
         
         private Torranor_Errors GetUserIDUsingUserName(out System.Guid argUserID, string argUserName, string argApplicationName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -1020,7 +1012,7 @@ namespace ZalsaTia
             string argApplicationName)
         {
 
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -1042,7 +1034,7 @@ namespace ZalsaTia
         public Torranor_Errors AddRolesForUserToDB(string argRoleNames,
             string argApplicationName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             string[] users = intUserName.Split(',');
             string[] roles = argRoleNames.Split('|');
@@ -1051,7 +1043,7 @@ namespace ZalsaTia
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             errorURL = sqlServer.SDB_AddUserToRolesForApplication(argApplicationName, intUserName, argRoleNames);
-            if (errorURL.ErrorCode != 70000L)
+            if (errorURL.ErrorCode != Constants.ERRORALLOK)
             {
                 e.ErrorCode = errorURL.ErrorCode;
                 e.ErrorMessage = string.Format("Cannot add Role {0} to User {1} - {2} ",
@@ -1066,7 +1058,7 @@ namespace ZalsaTia
 
         public Torranor_Errors RemoveRolesForUserInDB(string argRoleNames, string argApplicationName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             string[] users = intUserName.Split(',');
             string[] roles = argRoleNames.Split('|');
@@ -1075,7 +1067,7 @@ namespace ZalsaTia
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             errorURL = sqlServer.SDB_RemoveUserFromRolesForApplication(argApplicationName, intUserName, argRoleNames);
-            if (errorURL.ErrorCode != 70000L)
+            if (errorURL.ErrorCode != Constants.ERRORALLOK)
             {
                 e.ErrorCode = errorURL.ErrorCode;
                 e.ErrorMessage = string.Format("Cannot remove Role {0} from User {1}",
@@ -1090,7 +1082,7 @@ namespace ZalsaTia
                 ConfigSettings.GetTheApplicationName());
         }
         /// <summary>
-        /// Set the role for the user. This does not change the file on disk.
+        /// Set the role for the user. This does not change the roles in the database.
         /// </summary>
         public void AddRoleForUser(System.Guid argRoleID, string argRoleName)
         {
@@ -1106,8 +1098,7 @@ namespace ZalsaTia
         /// </summary>
         public void AddGroupForUser(System.Guid argGroupID, string argGroupName)
         {
-            ASIGroup group = new ASIGroup(argGroupID, argGroupName);
-            GroupsForUser.Add(group);
+            GroupsForUser.Add(new ASIGroup(argGroupID, argGroupName));
         }
 
         /// <summary>
@@ -1115,7 +1106,7 @@ namespace ZalsaTia
         /// </summary>
         public Torranor_Errors ASIGetUserGroupID(out System.Guid argGroupID, out string argGroupName, string argApplicationName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -1140,7 +1131,7 @@ namespace ZalsaTia
             out string argGroupName,
             string argApplicationName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -1163,7 +1154,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIFindUsersByName(string argApplicationName, string argUserNameToMatch, string arg_PageIndex, string argPageSize, out UserByNameDetails[] argUserByNameDetails, out int argRecordCount)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -1175,7 +1166,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIVerifyUserEx(string argUsername, string argPassword, string argPermission, string argApplicationName, out string argRoles, out System.Guid argToken)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
             string encrypted;
@@ -1192,7 +1183,7 @@ namespace ZalsaTia
                 errorURL = sqlServer.SDB_SecurityRoutineWithToken(encrypted, out argRoles, out tokenString);
                 e.ErrorCode = errorURL.ErrorCode;
                 e.ErrorMessage = errorURL.ErrorMessage;
-                if (e.ErrorCode == 70000L)
+                if (e.ErrorCode == Constants.ERRORALLOK)
                 {
                     argToken = new System.Guid(Secure.DecryptString(tokenString, ConfigSettings.GetTheEncString()));
                 }
@@ -1204,7 +1195,7 @@ namespace ZalsaTia
                 argRoles = "";
             }
 
-            if (e.ErrorCode == 70000L)
+            if (e.ErrorCode == Constants.ERRORALLOK)
             {
                 Statistics.AddStat(SecuritySQLSentryCommon.AuditMessages.Applications.SECURITY,
                     SecuritySQLSentryCommon.AuditMessages.StatTypes.SIGNON,
@@ -1225,7 +1216,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIValidateUserFromSSOEX(string argUsername, string argPermission, string argApplicationName, out string argRoles, out System.Guid argToken)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
             string encrypted;
@@ -1242,7 +1233,7 @@ namespace ZalsaTia
                 errorURL = sqlServer.SDB_SecurityRoutineWithToken(encrypted, out argRoles, out tokenString);
                 e.ErrorCode = errorURL.ErrorCode;
                 e.ErrorMessage = errorURL.ErrorMessage;
-                if (e.ErrorCode == 70000L)
+                if (e.ErrorCode == Constants.ERRORALLOK)
                 {
                     argToken = new System.Guid(Secure.DecryptString(tokenString, ConfigSettings.GetTheEncString()));
                 }
@@ -1258,7 +1249,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIGetUserInfo(System.Guid argToken, string argAppId, out string argUserInfo)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
@@ -1275,7 +1266,7 @@ namespace ZalsaTia
                 errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out argUserInfo);
                 e.ErrorCode = errorURL.ErrorCode;
                 e.ErrorMessage = errorURL.ErrorMessage;
-                if (e.ErrorCode == 70000L)
+                if (e.ErrorCode == Constants.ERRORALLOK)
                 {
                     argUserInfo = Secure.DecryptString(argUserInfo, ConfigSettings.GetTheEncString());
                 }
@@ -1289,7 +1280,7 @@ namespace ZalsaTia
         }
         public static Torranor_Errors ASIClearUserInfo(System.Guid argTorranorToken, string argAppId)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
@@ -1316,7 +1307,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIGetApplicationsForUser(string argUsername, out ApplicationDetails[] argUserApps)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -1331,14 +1322,14 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIVerifyUserGroupApps(string argUsername, string argPassword, out ApplicationDetails[] argUserApps)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
             argUserApps = null;
-            bool c = false;
+            bool lvCheckPasswordReset = false;
 
-            TorranorSecuritySQLSentry.Torranor_Errors errorURL = sqlServer.SDB_ASIVerifyUserGroupApps(argUsername, argPassword, out c, out argUserApps);
+            TorranorSecuritySQLSentry.Torranor_Errors errorURL = sqlServer.SDB_ASIVerifyUserGroupApps(argUsername, argPassword, out lvCheckPasswordReset, out argUserApps);
             e.ErrorCode = errorURL.ErrorCode;
             e.ErrorMessage = errorURL.ErrorMessage;
 
@@ -1347,26 +1338,26 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIVerifyUserGroupAppsWithTokens(string argUsername, string Password, string argCentralSite, List<string> argAppList, string argSession, out bool argCentral, out string argLastLog, out string argToken, out string argFloating, out ApplicationDetails[] argGroupApps, out string argApplications, out int argSite, out int argOrigin, out bool argResetPasswordCheck)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
-           LogInDetails logindetail = new LogInDetails();
-           logindetail.ovCentralSite = argCentralSite;
-           logindetail.ovAppList = argAppList.ToArray();
-           logindetail.ovSession = argSession;
+           LogInDetails lvLogInDetails = new LogInDetails();
+           lvLogInDetails.ovCentralSite = argCentralSite;
+           lvLogInDetails.ovAppList = argAppList.ToArray();
+           lvLogInDetails.ovSession = argSession;
            
-            TorranorSecuritySQLSentry.Torranor_Errors errorURL = sqlServer.SDB_ASIVerifyUserGroupAppsWithTokens(argUsername, Password, ref logindetail);
+            TorranorSecuritySQLSentry.Torranor_Errors errorURL = sqlServer.SDB_ASIVerifyUserGroupAppsWithTokens(argUsername, Password, ref lvLogInDetails);
 
-           argCentral = logindetail.ovCentral;
-            argLastLog = logindetail.ovLastLogin;
-            argToken = logindetail.ovToken;
-            argFloating = logindetail.ovFloating;
-             argGroupApps = logindetail.ovGroupApps;
-            argApplications = logindetail.ovApplications;
-            argSite = logindetail.ovSite;
-             argOrigin = logindetail.ovOrigin;
-            argResetPasswordCheck = logindetail.ResetPasswordCheck;
+           argCentral = lvLogInDetails.ovCentral;
+            argLastLog = lvLogInDetails.ovLastLogin;
+            argToken = lvLogInDetails.ovToken;
+            argFloating = lvLogInDetails.ovFloating;
+             argGroupApps = lvLogInDetails.ovGroupApps;
+            argApplications = lvLogInDetails.ovApplications;
+            argSite = lvLogInDetails.ovSite;
+             argOrigin = lvLogInDetails.ovOrigin;
+            argResetPasswordCheck = lvLogInDetails.ResetPasswordCheck;
             
             e.ErrorCode = errorURL.ErrorCode;
             e.ErrorMessage = errorURL.ErrorMessage;
@@ -1376,28 +1367,28 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIAdditionalObjectDataRetrieve(string argAppName, System.Guid argObjectId, out SecuritySQLSentryCommon.Secure.AdditionalObjectData[] argObjectData)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
-            TorranorSecuritySQLSentry.AdditionalObjectData[] temp;
+            TorranorSecuritySQLSentry.AdditionalObjectData[] lvServiceObjectData;
 
-            TorranorSecuritySQLSentry.Torranor_Errors errorURL = sqlServer.SDB_GetAdditionalObjectData(argAppName, argObjectId, out temp);
+            TorranorSecuritySQLSentry.Torranor_Errors errorURL = sqlServer.SDB_GetAdditionalObjectData(argAppName, argObjectId, out lvServiceObjectData);
 
-            argObjectData = new SecuritySQLSentryCommon.Secure.AdditionalObjectData[temp.Length];
+            argObjectData = new SecuritySQLSentryCommon.Secure.AdditionalObjectData[lvServiceObjectData.Length];
 
             for (int x = 0; x < argObjectData.Length; x++)
             {
                 argObjectData[x] = new SecuritySQLSentryCommon.Secure.AdditionalObjectData();
             }
 
-            if (errorURL.ErrorCode == 70000L)
+            if (errorURL.ErrorCode == Constants.ERRORALLOK)
             {
 
-                for (int i = 0; i < temp.Length; i++)
+                for (int i = 0; i < lvServiceObjectData.Length; i++)
                 {
-                    argObjectData[i].AdditionalObjectId = temp[i].AdditionalObjectId;
-                    argObjectData[i].DataDetails = temp[i].DataDetails;
+                    argObjectData[i].AdditionalObjectId = lvServiceObjectData[i].AdditionalObjectId;
+                    argObjectData[i].DataDetails = lvServiceObjectData[i].DataDetails;
                 }
             }
             else
@@ -1414,7 +1405,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIUpdateTemplateAdditionalObjectData(string argAppName, System.Guid argObjectId, string argObjectData, int argEntityIndex, string argEntityName, string argEntityDefaultValue)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -1428,7 +1419,7 @@ namespace ZalsaTia
         
         public static Torranor_Errors ASIAdditionalObjectDataAdd(string argAppName, System.Guid argObjectId, string argObjectData)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -1441,7 +1432,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIAdditionalObjectDataUpdate(string argAppName, System.Guid argObjectId, int argAdditionalObjId, string argObjectData)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -1454,7 +1445,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIAdditionalObjectDataRemove(string argAppName, System.Guid argObjectId)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -1467,7 +1458,7 @@ namespace ZalsaTia
         }
         public static Torranor_Errors ASITemplateAdditionalObjectDataRemove(string argAppName, System.Guid argObjectId)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -1481,11 +1472,11 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIUsersForApplication(string argApplicationName, out UserDetails[] argUsers)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
             TorranorSecuritySQLSentry.Torranor_Errors errorURL = sqlServer.SDB_GetUsersForApp(argApplicationName, out argUsers);
-            if (errorURL.ErrorCode != 70000L)
+            if (errorURL.ErrorCode != Constants.ERRORALLOK)
             {
                 e.ErrorMessage = string.Format("Cannot retrieve users for application with: {0}",argApplicationName);
                 e.ErrorCode = errorURL.ErrorCode;
@@ -1496,11 +1487,11 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIApplicationsForUser(System.Guid argUserId, out ApplicationDetails[] argApplications)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
             TorranorSecuritySQLSentry.Torranor_Errors errorURL = sqlServer.SDB_GetAppsForUser(argUserId, out argApplications);
-            if (errorURL.ErrorCode != 70000L)
+            if (errorURL.ErrorCode != Constants.ERRORALLOK)
             {
                 e.ErrorMessage = string.Format("Cannot retrieve applications for user with guid: {0}", argUserId.ToString());
                 e.ErrorCode = errorURL.ErrorCode;
@@ -1511,11 +1502,11 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIApplicationsAvailableGet(out ApplicationDetails[] argApplications)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
             TorranorSecuritySQLSentry.Torranor_Errors errorURL = sqlServer.SDB_GetAllApplications(out argApplications);
-            if (errorURL.ErrorCode != 70000L)
+            if (errorURL.ErrorCode != Constants.ERRORALLOK)
             {
                 e.ErrorMessage = "Cannot retrieve all applications";
                 e.ErrorCode = errorURL.ErrorCode;
@@ -1527,11 +1518,11 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIGetPasswordRequirements(out PasswordRequirements argPasswordRequirements)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
             TorranorSecuritySQLSentry.Torranor_Errors errorURL = sqlServer.SDB_GetPasswordRequirements(out argPasswordRequirements);
-            if (errorURL.ErrorCode != 70000L)
+            if (errorURL.ErrorCode != Constants.ERRORALLOK)
             {
                 e.ErrorMessage = errorURL.ErrorMessage;
                 e.ErrorCode = errorURL.ErrorCode;
@@ -1544,13 +1535,13 @@ namespace ZalsaTia
         public Torranor_Errors AddRestrictsForUserToDB(string argRestricts,
                 string argApplicationName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
             errorURL = sqlServer.SDB_AddUserToRestrictions(argApplicationName, intUserName, argRestricts);
-            if (errorURL.ErrorCode != 70000L)
+            if (errorURL.ErrorCode != Constants.ERRORALLOK)
             {
                 e.ErrorMessage = string.Format("Cannot add Restrictions {0} to User {1}", argRestricts, intUserName);
                 e.ErrorCode = errorURL.ErrorCode;
@@ -1569,12 +1560,12 @@ namespace ZalsaTia
         public Torranor_Errors RemoveRestrictsForUserInDB(string argRestricts, string argApplicationName)
         {
             TorranorSecuritySQLSentry.Torranor_Errors errorURL;
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
             errorURL = sqlServer.SDB_RemoveUserFromRestrictions(argApplicationName, intUserName, argRestricts);
-            if (errorURL.ErrorCode != 70000L)
+            if (errorURL.ErrorCode != Constants.ERRORALLOK)
             {
                 e.ErrorCode = errorURL.ErrorCode;
                 e.ErrorMessage = string.Format("Cannot add Restrictions {0} to User {1}", argRestricts, intUserName);
@@ -1598,25 +1589,25 @@ namespace ZalsaTia
 
         public Torranor_Errors GetApplicationsForUser(System.Guid argUserId, out string[] argApplications)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
             argApplications = null;
 
-            ApplicationDetails[] temp;
+            ApplicationDetails[] lvApplicationDetails;
 
-            TorranorSecuritySQLSentry.Torranor_Errors errorURL = sqlServer.SDB_GetAppsForUser(argUserId, out temp);
-            if (temp != null)
+            TorranorSecuritySQLSentry.Torranor_Errors errorURL = sqlServer.SDB_GetAppsForUser(argUserId, out lvApplicationDetails);
+            if (lvApplicationDetails != null)
             {
-                argApplications = new string[temp.Length];
-                for (int i = 0; i < temp.Length; i++)
+                argApplications = new string[lvApplicationDetails.Length];
+                for (int i = 0; i < lvApplicationDetails.Length; i++)
                 {
-                    argApplications[i] = temp[i].ApplicationName;
+                    argApplications[i] = lvApplicationDetails[i].ApplicationName;
                 }
             }
 
-            if (errorURL.ErrorCode != 70000L)
+            if (errorURL.ErrorCode != Constants.ERRORALLOK)
             {
                 e.ErrorMessage = string.Format("Cannot retrieve applications for user: {0}", argUserId.ToString());
                 e.ErrorCode = errorURL.ErrorCode;
@@ -1627,12 +1618,12 @@ namespace ZalsaTia
 
         public Torranor_Errors AddApplicationToUser(string argAppName, System.Guid argUserId)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL = sqlServer.SDB_AddApplicationToUser(argAppName, argUserId);
-            if (errorURL.ErrorCode != 70000L)
+            if (errorURL.ErrorCode != Constants.ERRORALLOK)
             {
                 e.ErrorMessage = string.Format("Cannot add application: {0} to user: {1}", argAppName, argUserId.ToString());
                 e.ErrorCode = errorURL.ErrorCode;
@@ -1644,12 +1635,12 @@ namespace ZalsaTia
         
         public Torranor_Errors RemoveApplicationFromUser(string argAppName, System.Guid argUserId)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
             TorranorSecuritySQLSentry.Torranor_Errors errorURL = sqlServer.SDB_RemoveApplicationFromUser(argAppName, argUserId);
-            if (errorURL.ErrorCode != 70000L)
+            if (errorURL.ErrorCode != Constants.ERRORALLOK)
             {
                 e.ErrorMessage = string.Format("Cannot remove application: {0} from user:{1}", argAppName, argUserId.ToString());
                 e.ErrorCode = errorURL.ErrorCode;
@@ -1706,12 +1697,12 @@ namespace ZalsaTia
                 }
                 else
                 {
-                    TorranorSecuritySQLSentry.Torranor_Errors e;
+                    TorranorSecuritySQLSentry.Torranor_Errors errorURL;
 
                     TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
-                    e = sqlServer.SDB_RetrieveUserNameForAUserID(intUserID, out intUserName);
-                    if (e.ErrorCode != 70000L)
+                    errorURL = sqlServer.SDB_RetrieveUserNameForAUserID(intUserID, out intUserName);
+                    if (errorURL.ErrorCode != Constants.ERRORALLOK)
                     {
                         throw new Exception("Error getting the user name from the User ID");
                     }
@@ -1728,8 +1719,7 @@ namespace ZalsaTia
         {
             get {
 
-                Torranor_Errors err = ASIUserHasRoleOrPermission(intUserName, "ADMINISTRATOR");
-                return (err.ErrorCode == 70000L);
+                return (ASIUserHasRoleOrPermission(intUserName, "ADMINISTRATOR").ErrorCode == Constants.ERRORALLOK);
             }
         }
 
@@ -1737,8 +1727,7 @@ namespace ZalsaTia
         {
             get
             {
-                Torranor_Errors err = ASIUserHasRoleOrPermission(intUserName, "GROUP ADMINISTRATOR");
-                return (err.ErrorCode == 70000L);
+                return (ASIUserHasRoleOrPermission(intUserName, "GROUP ADMINISTRATOR").ErrorCode == Constants.ERRORALLOK);
             }
         }
 
@@ -1763,7 +1752,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIAddUserExternalID(string argUserName, string argExternalId)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -1782,7 +1771,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIDeleteUserExternalID(string argUserName, string argExternalId)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -1801,7 +1790,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASISaveSSOInformation(string argSessionInfo, string argExternalId, string argUserName, string argTokenId, string argAdditionalInfo)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -1820,7 +1809,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIRetrieveSSOInformation(string argSessionInfo, string argCurrentSession, out string argExternalId, out string argUserName, out string argTokenId, out string argAdditionalInfo)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -1833,13 +1822,13 @@ namespace ZalsaTia
             errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out unencrypted);
             e.ErrorCode = errorURL.ErrorCode;
             e.ErrorMessage = errorURL.ErrorMessage;
-            if (e.ErrorCode == 70000L)
+            if (e.ErrorCode == Constants.ERRORALLOK)
             {
-                string[] sa = unencrypted.Split(new char[] { ',' }, 4);
-                argExternalId = sa[0];
-                argUserName = sa[1];
-                argTokenId = sa[2];
-                argAdditionalInfo = sa[3];
+                string[] lvReplyFields = unencrypted.Split(new char[] { ',' }, 4);
+                argExternalId = lvReplyFields[0];
+                argUserName = lvReplyFields[1];
+                argTokenId = lvReplyFields[2];
+                argAdditionalInfo = lvReplyFields[3];
             }
             else
             {
@@ -1853,7 +1842,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIDeleteSSOInformation(string argSessionInfo, string argCurrentSession)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -1872,7 +1861,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIDeleteUserExternalID(string argUserName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -1891,7 +1880,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIRetrieveUserExternalID(string argUserName, out string argExternalId)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -1903,10 +1892,9 @@ namespace ZalsaTia
             errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out unencrypted);
             e.ErrorCode = errorURL.ErrorCode;
             e.ErrorMessage = errorURL.ErrorMessage;
-            if (unencrypted.Length > 0 && e.ErrorCode == 70000L)
+            if (unencrypted.Length > 0 && e.ErrorCode == Constants.ERRORALLOK)
             {
-                string[] sa = unencrypted.Split(',');
-                argExternalId = sa[0];
+                argExternalId = unencrypted.Split(',')[0];
             }
             else
             {
@@ -1917,7 +1905,7 @@ namespace ZalsaTia
 
         public static Torranor_Errors ASIRetrieveExternalIDFrom(string argExternalId, out string argUserName)
         {
-            Torranor_Errors e = new Torranor_Errors(70000L);
+            Torranor_Errors e = new Torranor_Errors(Constants.ERRORALLOK);
 
             TorranorSecuritySQLSentry.SecureDB sqlServer = new TorranorSecuritySQLSentry.SecureDB();
 
@@ -1929,10 +1917,9 @@ namespace ZalsaTia
             errorURL = sqlServer.SDB_SecurityRoutine(encrypted, out unencrypted);
             e.ErrorCode = errorURL.ErrorCode;
             e.ErrorMessage = errorURL.ErrorMessage;
-            if (unencrypted.Length > 0 && e.ErrorCode == 70000L)
+            if (unencrypted.Length > 0 && e.ErrorCode == Constants.ERRORALLOK)
             {
-                string[] sa = unencrypted.Split(',');
-                argUserName = sa[0];
+                argUserName = unencrypted.Split(',')[0];
             }
             else
             {
