@@ -100,16 +100,12 @@ namespace ZalsaTia
 
         internal void AddNewUser(Guid argUserID, string argUserName)
         {
-            //Converts values into the array
-            ASIUser tempUser = new ASIUser(argUserID, argUserName);
-            UsersInGroup.Add(tempUser);
+            UsersInGroup.Add(new ASIUser(argUserID, argUserName));
         }
 
         internal void AddNewUser(Guid argUserID, string argUserName, string argUserData)
         {
-            //Converts values into the array
-            ASIUser tempUser = new ASIUser(argUserID, argUserName, argUserData);
-            UsersInGroup.Add(tempUser);
+            UsersInGroup.Add(new ASIUser(argUserID, argUserName, argUserData));
         }
 
         /// <summary>
@@ -219,7 +215,7 @@ namespace ZalsaTia
 
                 // Join with '|' so the result keeps the same delimiter as the input; an input made
                 // only of the default role yields an empty string.
-                result = string.Join(String.Format("{0}", '|'), listRoles.ToArray());
+                result = string.Join("|", listRoles.ToArray());
             }
             return result;
         }
@@ -267,18 +263,18 @@ namespace ZalsaTia
 
                 if (tempRestrictionDetails != null)
                 {
-                    foreach (RestrictionDetails tempAppDetails in tempRestrictionDetails)
+                    foreach (RestrictionDetails TempRestriction in tempRestrictionDetails)
                     {
                         if (argRestrictions.Length == 0)
                         {
-                            argRestrictions = tempAppDetails.RestrictName;
+                            argRestrictions = TempRestriction.RestrictName;
                         }
                         else
                         {
                             // Builds a '|'-separated list in service order; e.g. restrictions
                             // "R1","R2" give "R1|R2". A null array leaves the output empty while
                             // the service error code is still returned.
-                            argRestrictions = string.Format("{0}{1}{2}", argRestrictions, '|', tempAppDetails.RestrictName);
+                            argRestrictions = string.Format("{0}{1}{2}", argRestrictions, '|', TempRestriction.RestrictName);
                         }
                     }
                 }
@@ -399,9 +395,7 @@ namespace ZalsaTia
         /// </summary>
         internal static string TranslateBracketsIn(string argStringIn)
         {
-            string stringOut = argStringIn.Replace("{","@%");
-
-            return stringOut.Replace("}", "@&");
+            return argStringIn.Replace("{","@%").Replace("}", "@&");
             
         }
 
@@ -441,16 +435,10 @@ namespace ZalsaTia
             ZalsaTia.TorranorSecuritySQLSentry.Torranor_Errors TempSecurityInformationErrors;
             ZalsaTia.TorranorSecuritySQLSentry.SecureDB TempSecureDB = new ZalsaTia.TorranorSecuritySQLSentry.SecureDB();
             String TempString, TempOutputString;
-            string TempTemplateId;
-            string TempApplication;
-
-            TempTemplateId = argTemplateId.ToString();
-
-            TempApplication = ConfigSettings.GetTheApplicationName();
             TempString = SecuritySQLSentryCommon.Secure.EncryptString(string.Format("{0},1,{1},{2},{3}",
                 "DELTEMPLATEGROUP",
-                TempTemplateId,
-                TempApplication,
+                argTemplateId.ToString(),
+                ConfigSettings.GetTheApplicationName(),
                 SecuritySQLSentryCommon.Secure.MakeTimeStamp()), ConfigSettings.GetTheEncString());
 
             TempSecurityInformationErrors = TempSecureDB.SDB_SecurityRoutine(TempString, out TempOutputString);
@@ -649,7 +637,7 @@ namespace ZalsaTia
         public Torranor_Errors AddTemplate(ref String argUserGroupName, String argDescription, Guid argUserGroupTemplateId, Boolean argInheritAssets, out Guid argUserGroupID)
         {
             //This procedure adds a new group inside the intGroupID
-            //Also add new details to the collection objSubGroup
+            //Also add new details to the collection SubGroupsOfGroup
 
             Torranor_Errors TempErrors = new Torranor_Errors();
             ZalsaTia.TorranorSecuritySQLSentry.Torranor_Errors TempSecurityInformationErrors;
@@ -690,7 +678,7 @@ namespace ZalsaTia
         public Torranor_Errors AddGroupToGroup(ref String argUserGroupName, String argDescription, out Guid argUserGroupID, string argApplicationName, Guid argTemplateId, String argEntityValues)
         {
             //This procedure adds a new group inside the intGroupID
-            //Also add new details to the collection objSubGroup
+            //Also add new details to the collection SubGroupsOfGroup
 
             Torranor_Errors TempErrors = new Torranor_Errors();
             ZalsaTia.TorranorSecuritySQLSentry.Torranor_Errors TempSecurityInformationErrors;
@@ -746,7 +734,7 @@ namespace ZalsaTia
         /// </summary>
         public Torranor_Errors PopulateUsersAndSubGroupsFromDB()
         {
-            //Loads the collection objSubGroup by checking the DB
+            //Loads the collection SubGroupsOfGroup by checking the DB
             //inputParameters : NONE
 
             Torranor_Errors TempErrors = new Torranor_Errors(Constants.ERRORALLOK);
@@ -922,9 +910,9 @@ namespace ZalsaTia
             //This procedure gets the Group name from its ID
 
             TorranorSecuritySQLSentry.Torranor_Errors TempError;
-            TorranorSecuritySQLSentry.SecureDB sdbTemp = new TorranorSecuritySQLSentry.SecureDB();
+            TorranorSecuritySQLSentry.SecureDB TempSecureDB = new TorranorSecuritySQLSentry.SecureDB();
 
-            TempError = sdbTemp.SDB_RetrieveUserGroupNameFromUserGroupID(argApplicationName, intGroupID, out intGroupName,
+            TempError = TempSecureDB.SDB_RetrieveUserGroupNameFromUserGroupID(argApplicationName, intGroupID, out intGroupName,
                 out intGroupDesc, out intTemplateId, out intParentGroupID);
             gotTemplateId = true;
             gotParentGroupID = true;
@@ -948,9 +936,9 @@ namespace ZalsaTia
             //This procedure gets the Group name from its ID
 
             TorranorSecuritySQLSentry.Torranor_Errors TempError;
-            TorranorSecuritySQLSentry.SecureDB sdbTemp = new TorranorSecuritySQLSentry.SecureDB();
+            TorranorSecuritySQLSentry.SecureDB TempSecureDB = new TorranorSecuritySQLSentry.SecureDB();
 
-            TempError = sdbTemp.SDB_RetrieveUserGroupNameFromUserGroupID(argApplicationName, intGroupID, out intGroupName,
+            TempError = TempSecureDB.SDB_RetrieveUserGroupNameFromUserGroupID(argApplicationName, intGroupID, out intGroupName,
                 out intGroupDesc, out intTemplateId, out intParentGroupID);
             gotTemplateId = true;
             gotParentGroupID = true;
@@ -973,9 +961,9 @@ namespace ZalsaTia
                 argApplicationName = ConfigSettings.GetTheApplicationName();
 
             TorranorSecuritySQLSentry.Torranor_Errors TempError;
-            TorranorSecuritySQLSentry.SecureDB sdbTemp = new TorranorSecuritySQLSentry.SecureDB();
+            TorranorSecuritySQLSentry.SecureDB TempSecureDB = new TorranorSecuritySQLSentry.SecureDB();
 
-            TempError = sdbTemp.SDB_GetAdditionalObjectData(argApplicationName, intGroupID, out intGroupUserData);
+            TempError = TempSecureDB.SDB_GetAdditionalObjectData(argApplicationName, intGroupID, out intGroupUserData);
 
             if (TempError.ErrorCode != Constants.ERRORALLOK) {
                 TempError.ErrorMessage = "Error getting the Group Data from the Group ID";
@@ -1043,10 +1031,10 @@ namespace ZalsaTia
 
             //      'Build the TempRemovedRoles string array
             j = 0;
-            foreach (String tempString in TempRemovedApps)
+            foreach (String TempRemovedApp in TempRemovedApps)
             {
-                TempRoleName = SecuritySQLSentryCommon.Constants.AvailableRolesPermissions.GetDefaultRole(tempString);
-                TempRemovedRoles[j] = tempString + "_" + TempRoleName;
+                TempRoleName = SecuritySQLSentryCommon.Constants.AvailableRolesPermissions.GetDefaultRole(TempRemovedApp);
+                TempRemovedRoles[j] = TempRemovedApp + "_" + TempRoleName;
                 j++;
             }
 
@@ -1184,14 +1172,14 @@ namespace ZalsaTia
          /// Loads name, description, template and parent for the configured application and sets
          /// both loaded flags even if the call fails, so TemplateId will not retry.
          /// </summary>
-         private void ReadGroupData()
+         private void ReadGroupDetails()
          {
              //This procedure gets the Group name from its ID
 
              TorranorSecuritySQLSentry.Torranor_Errors TempError;
-             TorranorSecuritySQLSentry.SecureDB sdbTemp = new TorranorSecuritySQLSentry.SecureDB();
+             TorranorSecuritySQLSentry.SecureDB TempSecureDB = new TorranorSecuritySQLSentry.SecureDB();
 
-             TempError = sdbTemp.SDB_RetrieveUserGroupNameFromUserGroupID(ConfigSettings.GetTheApplicationName(), intGroupID, out intGroupName,
+             TempError = TempSecureDB.SDB_RetrieveUserGroupNameFromUserGroupID(ConfigSettings.GetTheApplicationName(), intGroupID, out intGroupName,
                  out intGroupDesc, out intTemplateId, out intParentGroupID);
              gotTemplateId = true;
              gotParentGroupID = true;
@@ -1222,7 +1210,7 @@ namespace ZalsaTia
                 }
                 else
                 {
-                    ReadGroupData();
+                    ReadGroupDetails();
                     return intGroupName;
                 }
             }
@@ -1256,7 +1244,7 @@ namespace ZalsaTia
                 }
                 else
                 {
-                    ReadGroupData();
+                    ReadGroupDetails();
                     return intTemplateId;
                 }
             }
@@ -1297,7 +1285,7 @@ namespace ZalsaTia
                     return intGroupDesc;
                 }
                 
-                ReadGroupData();
+                ReadGroupDetails();
                 return intGroupDesc;
               
             }
