@@ -435,6 +435,7 @@ namespace ZalsaTia
             ZalsaTia.TorranorSecuritySQLSentry.Torranor_Errors TempSecurityInformationErrors;
             ZalsaTia.TorranorSecuritySQLSentry.SecureDB TempSecureDB = new ZalsaTia.TorranorSecuritySQLSentry.SecureDB();
             String TempString, TempOutputString;
+
             TempString = SecuritySQLSentryCommon.Secure.EncryptString(string.Format("{0},1,{1},{2},{3}",
                 "DELTEMPLATEGROUP",
                 argTemplateId.ToString(),
