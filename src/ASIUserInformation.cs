@@ -55,7 +55,8 @@ namespace ZalsaTia
 
             lvTorranorSecuritySQLSentryErrorCode = lvSecurityDB.SDB_RetrieveAllUsers(UserSearchType.AllUsers, out lvUserDetails);
 
-            // On any code other than success, Users stays as it was and the service's code and message are returned as they are.
+            // On any code other than success, Users stays as it was and the service's code and
+            // message are returned as they are.
             if (lvTorranorSecuritySQLSentryErrorCode.ErrorCode == SecuritySQLSentryCommon.Constants.ERRORALLOK)
             {
                 foreach (UserDetails lvUser in lvUserDetails)
